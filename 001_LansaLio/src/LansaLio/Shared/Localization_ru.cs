@@ -1,0 +1,207 @@
+using Java.Lang;
+using Java.Util;
+using System.Collections.Generic;
+
+namespace LansaLio.Shared
+{
+    /// <summary>
+    /// Russian string table for the shared localization base; it holds the same keys as the
+    /// Hungarian table, in a different order. Order does not matter in a dictionary, but a key
+    /// missing here is handled by unshown lookup code, so new keys should be added to every
+    /// language.
+    /// </summary>
+    class Localization_ru : Locale
+    {
+        /// <summary>
+        /// Bare "ru" language tag with no region, kept equal to the Java locale's language code
+        /// below.
+        /// </summary>
+        public override string BCP47 => "ru";
+        /// <summary>
+        /// A fresh Java.Util.Locale is created on each access; cache the value if it is read in a
+        /// tight loop.
+        /// </summary>
+        public override Java.Util.Locale JavaLocale => new Java.Util.Locale("ru");
+        /// <summary>
+        /// The constructor only assigns loc_strings; the table has no other state and is not
+        /// changed after construction here.
+        /// </summary>
+        public Localization_ru()
+        {
+            // A duplicate key in this initializer throws when the constructor runs, which stops
+            // this language from loading. Format placeholders must match the argument counts that
+            // callers use: search__noService texts use {0} twice, and the example address uses {0}
+            // for the href and {1} for the visible text, and both are passed into HTML markup.
+            // Keys with a trailing double underscore are labels that end in a colon.
+            loc_strings = new Dictionary<string, string>() {
+        { "search__example__HrefAddress" , "<i>Пример: <a href=\"{0}\">{1}</a></i>"   } ,
+        { "notifications__pushNotAllowed" , "Push Notifications не было разрешено для этого приложения. Откройте Центр уведомлений в приложении «Настройки» и убедитесь, что в Alert Style установлено значение «None»."   } ,
+        { "app__retry" , "Retry"   } ,
+        { "app__miniPrivacy" , "LansaLio никогда не будет передавать вашу информацию третьим лицам."   } ,
+        { "app__loading" , "Loading ..."   } ,
+        { "search__found" , "Мы нашли ваш календарь коллекции"   } ,
+        { "notifications__weCanRemindYou" , "Мы можем напомнить вам день или день раньше."   } ,
+        { "reminder__dayBefore" , "Накануне"   } ,
+        { "app__locationDisabled" , "Извините, службы определения местоположения не включены."   } ,
+        { "validator__emailMismatch" , "Два адреса электронной почты не совпадают."   } ,
+        { "app__schedule" , "График"   } ,
+        { "search__addressProblem" , "Извините, у нас возникла проблема с поиском этого адреса. Вы хотите сообщить об этой проблеме, чтобы мы могли исправить ее как можно скорее?"   } ,
+        { "app__no" , "нет"   } ,
+        { "search__title" , "Когда день сбора?"   } ,
+        { "rap__items" , "Предметы"   } ,
+        { "search__confirmErrorNoPickups" , "Извините, мы не смогли найти дней сбора по этому адресу. Если вы считаете, что это неверно, сообщите нам об этом, чтобы мы могли помочь решить проблему."   } ,
+        { "RCTextUtils__SelectedLinkDoubleTapToActivate" , "Вы выбрали ссылку с текстом: {0}. Дважды нажмите, чтобы активировать."   } ,
+        { "validator__itemMissing" , "Вы должны выбрать хотя бы один элемент"   } ,
+        { "notifications__tabName" , "Уведомления"   } ,
+        { "reminder__time" , "Время"   } ,
+        { "app__loveUsingThisApp" , "Вы находите это приложение полезным?"   } ,
+        { "search__noService__otherSite" , "Однако ваш адрес обслуживается {0}. Вы хотите получить свое расписание с веб-сайта {0}?"   } ,
+        { "rap__gettingPickupItems" , "Получение пикапов ..."   } ,
+        { "search__description" , "Узнайте свой график сбора. Найдите свой адрес, чтобы начать."   } ,
+        { "app__locationNoPermission" , "Вы не получили разрешения на использование этого приложения."   } ,
+        { "validator__emailMissing" , "Вы должны ввести действительный адрес электронной почты."   } ,
+        { "app__results" , "Результаты"   } ,
+        { "search__confirm" , "подтвердить"   } ,
+        { "app__noPermissionToAccessCamera" , "У этого приложения нет разрешения на доступ к вашей камере. Чтобы исправить это, откройте приложение «Настройки», выберите «Конфиденциальность», а затем «Камера». Убедитесь, что переключатель рядом с именем этого приложения включен."   } ,
+        { "validator__emailInvalid__Email" , "«{0}» не похоже на действительный адрес электронной почты."   } ,
+        { "reminder__day" , "День"   } ,
+        { "search__enterAddress" , "Введите адрес в поле поиска."   } ,
+        { "RCTextUtils__ThisContentContainsLinks" , "Этот контент содержит ссылки. Проведите пальцем вниз, чтобы начать взаимодействие с этими ссылками."   } ,
+        { "search__noService__otherApp" , "Однако ваш адрес обслуживается {0}. Вы хотите установить приложение для {0}?"   } ,
+        { "app__search" , "Поиск"   } ,
+        { "reminder__dayOf" , "День"   } ,
+        { "app__noPermissionToAccessPhotos" , "У этого приложения нет разрешения на доступ к вашим фотографиям. Чтобы исправить это, откройте приложение «Настройки», выберите «Конфиденциальность», а затем «Фотографии». Убедитесь, что переключатель рядом с именем этого приложения включен."   } ,
+        { "search__problemFindingAddress" , "Проблема с поиском графика"   } ,
+        { "app__select" , "Выбрать..."   } ,
+        { "search__addressPostalProblem" , "Пожалуйста, ищите по своему адресу вместо почтового индекса"   } ,
+        { "app__likeToLeaveUsFeedback" , "Вы хотите оставить нам отзыв?"   } ,
+        { "app__selectItems__" , "Выберите пункты:"   } ,
+        { "app__notFound" , "не обнаружена"   } ,
+        { "app__selectOption" , "Пожалуйста, выберите вариант:"   } ,
+        { "alert__errorTitle" , "ошибка"   } ,
+        { "app__sendEmail" , "Отправить электронное письмо"   } ,
+        { "app__notification" , "уведомление"   } ,
+        { "app__signUpForService" , "Зарегистрироваться для обслуживания"   } ,
+        { "alert__fatalErrorBody" , "Приложение столкнулось с фатальной ошибкой. Пожалуйста, исправьте это! Благодарю."   } ,
+        { "app__snooze" , "вздремнуть"   } ,
+        { "app__nowSetUpDayBefore__Time" , "Теперь вы настроены на получение напоминаний о коллекциях за день до сбора в {0}."   } ,
+        { "app__success" , "успех"   } ,
+        { "alert__fatalErrorMsg" , "о нет! Мы столкнулись с проблемой. Пожалуйста, сообщите об этом нам, и мы исправим его как можно скорее!"   } ,
+        { "app__takePhoto" , "Фотографировать"   } ,
+        { "app__nowSetUpDayOf__Time" , "Теперь вы настроены на получение напоминаний о коллекциях в день сбора в {0}."   } ,
+        { "app__thankYouForRequest" , "Спасибо за ваш запрос."   } ,
+        { "alert__noEmails" , "Устройство не может отправлять электронные письма. Пожалуйста, напишите {0}, чтобы сообщить об этой проблеме. Благодаря!"   } ,
+        { "app__yes" , "да"   } ,
+        { "app__nowSetUpReminders" , "Теперь вы настроены на получение напоминаний."   } ,
+        { "calendar__importantMessage" , "Важное сообщение"   } ,
+        { "android__closeNavigationDrawer" , "Закрыть навигационный ящик"   } ,
+        { "calendar__itemsCollected__" , "Собираемые предметы:"   } ,
+        { "app__okay" , "Хорошо"   } ,
+        { "calendar__nextCollection" , "Следующая коллекция"   } ,
+        { "android__deviceNotSupported" , "Это устройство не поддерживается."   } ,
+        { "calendar__upcomingHolidays" , "Предстоящие праздники"   } ,
+        { "app__onlySupportedOnSearchPage" , "Поддерживается только на странице поиска"   } ,
+        { "confirm__errorEmptyZone__Description" , "{0} Если вы считаете, что это неправильно, сообщите нам об этом, чтобы мы могли помочь решить проблему"   } ,
+        { "app__androidMapPermission" , "В связи с недавним обновлением Android для отображения карты этого местоположения теперь необходимо разрешить доступ к телефону вашего устройства. Его можно найти в «Настройки»> «Разрешения»> «Телефон»."   } ,
+        { "android__deviceNotSupportedReport" , "Это устройство не поддерживается. Нажмите «Сообщить об этой проблеме», чтобы написать нам об этом. Благодаря!"   } ,
+        { "confirm__errorNotIn__City" , "Извините, мы не смогли найти ваш адрес. Пожалуйста, заполните некоторые детали, чтобы мы могли решить эту проблему."   } ,
+        { "app__openInGoogleMaps" , "Открыть в Google Картах"   } ,
+        { "confirm__pleaseConfirm" , "Пожалуйста, подтвердите свой адрес:"   } ,
+        { "android__openNavigationDrawer" , "Открыть навигационный ящик"   } ,
+        { "error__incorrectLocation" , "Неверное расположение"   } ,
+        { "app__openInMaps" , "Открыть в Картах"   } ,
+        { "error__network" , "Это устройство либо кажется отключенным от сети, либо веб-сайт недоступен. Пожалуйста, подключитесь к сети и повторите попытку."   } ,
+        { "android__problemLaunchingGmaps" , "Возникла проблема с запуском Google Maps. Убедитесь, что он установлен и повторите попытку."   } ,
+        { "error__networkTitle" , "Ошибка сети"   } ,
+        { "app__phone" , "Телефон"   } ,
+        { "feedback__comments__" , "Комментарии:"   } ,
+        { "android__refresh" , "обновление"   } ,
+        { "feedback__confirmation" , "подтверждение"   } ,
+        { "app__problemLoadingPlace" , "Неповторимое место загрузки."   } ,
+        { "feedback__email" , "Эл. адрес"   } ,
+        { "android__updateGooglePlay" , "Для использования этого приложения требуется более новая версия Служб Google Play. Вы хотите обновить Google Play Services сейчас?"   } ,
+        { "feedback__exampleEmail" , "you@domain.com"   } ,
+        { "app__quantity" , "Количество: {0}"   } ,
+        { "feedback__feedbackImageError" , "Ошибка с изображением"   } ,
+        { "android__wirelessSettings" , "Беспроводные Настройки"   } ,
+        { "feedback__iAccept" , "Я согласен"   } ,
+        { "app__quit" , "Уволиться"   } ,
+        { "feedback__loadingOptions" , "Параметры загрузки ..."   } ,
+        { "app__404" , "Извините, эта страница не найдена."   } ,
+        { "feedback__pleaseEnterSomeComments" , "Введите несколько комментариев."   } ,
+        { "app__displayMap" , "Показать карту?"   } ,
+        { "app__receiveNotifications" , "Получать уведомления"   } ,
+        { "app__androidPushNotificationPermission" , "Из-за недавнего обновления Android для получения уведомлений теперь требуется разрешение. Это можно включить в «Настройки» > «Разрешения» > «Уведомления»."   } ,
+        { "app__rateUs" , "Оцените нас"   } ,
+        { "feedback__reportAProblem" , "Сообщить о проблеме"   } ,
+        { "app__NoGooglePlay" , "Это устройство не поддерживает службы Google Play"   } ,
+        { "feedback__reporting" , "Проблема с отчетами ..."   } ,
+        { "app__remindYouInAnHour" , "Мы снова напомним вам через час."   } ,
+        { "feedback__send" , "послать"   } ,
+        { "app__appSelect" , "Выбрать"   } ,
+        { "feedback__thankYouMessage" , "Спасибо за ваш отзыв! Мы постараемся ответить как можно быстрее."   } ,
+        { "app__reportProblem" , "Сообщить о проблеме"   } ,
+        { "feedback__whatKindOfProblem" , "Какую проблему вы хотели бы сообщить?"   } ,
+        { "app__back" , "назад"   } ,
+        { "menu__actions" , "действия"   } ,
+        { "app__requestingPickup" , "Запросить пикап ..."   } ,
+        { "menu__confirmation" , "подтверждение"   } ,
+        { "app__badLink" , "Не удалось открыть эту ссылку."   } ,
+        { "menu__findNewAddress" , "Найти новый адрес"   } ,
+        { "app__cancel" , "Отмена"   } ,
+        { "menu__home" , "Главная"   } ,
+        { "app__chooseExisting" , "Выбрать существующий"   } ,
+        { "menu__mySchedule" , "Мое расписание"   } ,
+        { "app__clearPhoto" , "Очистить фотографию"   } ,
+        { "menu__notifications" , "Уведомления"   } ,
+        { "app__collectionReminders" , "Напоминания о коллекциях"   } ,
+        { "menu__requestPickup" , "Запросить пикап"   } ,
+        { "app__goToSettings" , "ПЕРЕЙТИ К НАСТРОЙКАМ"   } ,
+        { "app__comments" , "Комментарии"   } ,
+        { "menu__settings" , "настройки"   } ,
+        { "app__couldnTFindYourLocation" , "Не удалось найти ваше местоположение"   } ,
+        { "notifications__enableOrDisable" , "Включение или отключение напоминаний о приложении."   } ,
+        { "app__enterInformation__" , "Введите информацию:"   } ,
+        { "notifications__enabled" , "Включено"   } ,
+        { "app__enterValidEmailAddress" , "Введите действительный адрес электронной почты: {0}"   } ,
+        { "notifications__noSettingsAvailable" , "Нет доступных настроек"   } ,
+        { "app__enterValidValue" , "Введите допустимое значение для: {0}"   } ,
+        { "app__enterValueFor" , "Введите значение для: {0}"   } ,
+        { "app__errorDeterminingLocation" , "Ошибка определения местоположения"   } ,
+        { "app__errorRegisteringPushNotifications" , "Ошибка регистрации push-уведомлений"   } ,
+        { "app__feedback" , "Обратная связь"   } ,
+        { "app__findOutWhereToRecycleItem" , "Узнайте, где перерабатывать товар"   } ,
+        { "app__findingYourLocation" , "Поиск вашего местоположения ..."   } ,
+        { "app__genericNotificationsSuccess" , "Теперь вы подписались на получение важных уведомлений о вашем сервисе."   } ,
+        { "app__googlePlayDisabled" , "Службы Google Play в настоящее время отключены. Включите его, чтобы продолжить использование этого приложения."   } ,
+        { "app__googlePlayNotSupported" , "Это устройство не поддерживает службы Google Play"   } ,
+        { "app__howToStop" , "Если вы хотите изменить или остановить эти напоминания, выберите вкладку «Дополнительно» (помечены тремя точками), а затем выберите «Уведомления»."   } ,
+        { "permissions__title" , "Включить разрешения"   } ,
+        { "enable__permissions_camera" , "Пожалуйста, включите разрешение хранения / камеры в настройках Android."   } ,
+        { "enable__permissions_location" , "Пожалуйста, включите разрешение местоположения в настройках Android."   } ,
+        { "address__changed" , "Ваши уведомления (если они включены) были обновлены с учетом вашего нового адреса: {0}. Вы можете настроить уведомления в настройках или выполнить поиск по другому адресу, чтобы обновить уведомления для этого адреса."   } ,
+        { "app__selectFromGallery" , "выбрать из галереи"},
+        { "cognito__welcome" , "желанный"   } ,
+        { "placeholder__pageHeader" , "Введите свой адрес"   } ,
+        { "app__or" , "Или же"   } ,
+        { "app_external_browser_title" , "Приложение будет открыто во внешнем браузере. Вы хотите продолжить?"   } ,
+        { "app_required_field_label" , "Эти поля обязательны"   } ,
+        { "app_enablePhonePermission" , "Включите разрешение телефона, а затем обновите приложение, чтобы просмотреть карту."   } ,
+        { "app_photo_limit_reached_title" , "Достигнут лимит фотографий"   } ,
+        { "app_photo_limit_reached_message" , "Вы можете прикрепить не более {0} фотографий. Пожалуйста, удалите фотографию, прежде чем добавлять другую."   } ,
+        { "app_photo_required_title" , "Требуется изображение"   } ,
+        { "app_photo_required_message" , "Выберите не менее {0} фото для загрузки"   } ,
+        { "app__photos" , "Фотографии"   } ,
+        { "custom_photos_access_denied_error_title" , "Нет доступа к фотографиям"   } ,
+        { "custom_photos_access_denied_error_message" , "Вы не предоставили этому приложению доступ к своим фотографиям. Разрешите доступ в настройках iOS"   } ,
+        { "app__photos_select_title" , "Выберите фотографии"   } ,
+        { "app__photos_limited_access_message" , "У вас ограниченный доступ к библиотеке фотографий. Вы хотите продолжить использовать текущий выбор, выбрать больше фотографий или перейти к настройкам, чтобы разрешить доступ ко всем фотографиям?"   } ,
+        { "app__photos_continue" , "Продолжать"   } ,
+        { "app__photos_select_more" , "Выберите больше фотографий"   } ,
+        { "ios_device_no_camera" , "Камера устройства недоступна"   } ,
+        { "multiline_max_length" , "У вас осталось {0} символов"   } ,
+        { "alert__invalidDate" , "Выбранная вами дата недоступна"   } ,
+      };
+        }
+    }
+}
