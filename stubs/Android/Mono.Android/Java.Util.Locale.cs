@@ -1,0 +1,17 @@
+// Stand-in for Java.Util.Locale of Mono.Android: a language tag and its parts, read from the tag.
+namespace Java.Util
+{
+    public class Locale : Java.Lang.Object
+    {
+        readonly string tag;
+
+        public Locale(string language)
+        {
+            tag = language ?? "";
+        }
+
+        public string Language => tag.Split('-', '_')[0];
+
+        public override string ToString() => tag.Replace('-', '_');
+    }
+}
