@@ -1,0 +1,7 @@
+// Stand-in for Android.Content.Context of Mono.Android.
+namespace Android.Content
+{
+    public partial class Context : Java.Lang.Object
+    {
+    }
+}
