@@ -11,7 +11,7 @@ namespace Com.Stripe.Android.Util
 	/// Java wrapper class is generated, so that Java class must already be on the app's class path.
 	/// Every member below calls its static methods over JNI.
 	/// </summary>
-	[Android.Runtime.Register("com/stripe/android/util/StripeJsonUtils", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register("com/stripe/android/util/StripeJsonUtils", DoNotGenerateAcw=true)]
 	public class StripeJsonUtils : Java.Lang.Object
 	{
 		/// <summary>

@@ -1,0 +1,14 @@
+// Stand-in for Android.Runtime.JValue of Mono.Android: one argument of a JNIEnv call.
+using System;
+
+namespace Android.Runtime
+{
+	public struct JValue
+	{
+		readonly long value;
+
+		public JValue(IntPtr value) { this.value = (long) value; }
+		public JValue(IJavaObject value) { this.value = value == null ? 0 : (long) value.Handle; }
+		public JValue(int value) { this.value = value; }
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for Android.Graphics.PointF of Mono.Android.
+namespace Android.Graphics
+{
+	public partial class PointF : Java.Lang.Object
+	{
+	}
+}

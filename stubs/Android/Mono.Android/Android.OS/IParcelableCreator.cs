@@ -1,0 +1,7 @@
+// Stand-in for Android.OS.IParcelableCreator of Mono.Android.
+namespace Android.OS
+{
+	public partial interface IParcelableCreator : Android.Runtime.IJavaObject
+	{
+	}
+}

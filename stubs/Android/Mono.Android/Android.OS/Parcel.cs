@@ -1,0 +1,7 @@
+// Stand-in for Android.OS.Parcel of Mono.Android.
+namespace Android.OS
+{
+	public sealed partial class Parcel : Java.Lang.Object
+	{
+	}
+}

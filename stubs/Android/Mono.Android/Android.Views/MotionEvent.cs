@@ -1,0 +1,7 @@
+// Stand-in for Android.Views.MotionEvent of Mono.Android.
+namespace Android.Views
+{
+	public sealed partial class MotionEvent : Java.Lang.Object
+	{
+	}
+}

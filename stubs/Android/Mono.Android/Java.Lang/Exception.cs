@@ -1,0 +1,7 @@
+// Stand-in for Java.Lang.Exception of Mono.Android.
+namespace Java.Lang
+{
+	public partial class Exception : Throwable
+	{
+	}
+}

@@ -1,0 +1,26 @@
+// Stand-in for Com.Mapbox.Geojson.FeatureCollection of the GeoJSON binding; FeatureCollectionInvoker (004) implements its Java getters.
+// There is no JVM: the factory gives an invoker with no Java peer so that the app can go on building its map source.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Com.Mapbox.Geojson
+{
+	[Register("com/mapbox/geojson/FeatureCollection", DoNotGenerateAcw = true)]
+	public abstract partial class FeatureCollection : Java.Lang.Object, IGeoJson, Java.IO.ISerializable
+	{
+		protected FeatureCollection(IntPtr javaReference, JniHandleOwnership transfer)
+			: base(javaReference, transfer)
+		{
+		}
+
+		public abstract BoundingBox Bbox();
+
+		public abstract IList<Feature> Features();
+
+		public abstract string Type();
+
+		[Register("fromFeatures", "(Ljava/util/List;)Lcom/mapbox/geojson/FeatureCollection;", "")]
+		public static FeatureCollection FromFeatures(IList<Feature> features) => new FeatureCollectionInvoker(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for Com.Mapbox.Android.Telemetry.NavigationMetadata of the telemetry binding (007 takes it as an argument).
+using Android.Runtime;
+
+namespace Com.Mapbox.Android.Telemetry
+{
+	[Register("com/mapbox/android/telemetry/NavigationMetadata", DoNotGenerateAcw = true)]
+	public partial class NavigationMetadata : Java.Lang.Object
+	{
+	}
+}
