@@ -8,6 +8,7 @@ namespace Java.Interop
 	{
 		public JniPeerMembers(string jniPeerTypeName, Type managedPeerType)
 		{
+			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType(jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods();
@@ -16,6 +17,7 @@ namespace Java.Interop
 			StaticFields = new JniStaticFields();
 		}
 
+		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }

@@ -5,7 +5,10 @@ namespace Java.Interop
 	{
 		public JniType(string classname)
 		{
+			Name = classname;
 		}
+
+		public string Name { get; }
 
 		public JniObjectReference PeerReference => default;
 	}

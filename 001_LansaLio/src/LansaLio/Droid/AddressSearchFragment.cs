@@ -15,7 +15,6 @@ using System;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 using System.Collections.Generic;
 using AndroidX.Fragment.App;
-using static LansaLio.Shared.Fn;
 using Android.Views;
 
 namespace LansaLio.Droid

@@ -104,7 +104,7 @@ namespace LansaLio.Droid
 		/// button_text is a localisation key, not display text; the second button opens the system
 		/// wireless settings screen and leaves the dialog open.
 		/// </summary>
-		public static void ShowNetworkError(Activity activity, string button_text, Action callback)
+		public static void ShowNetworkError(Activity activity, string button_text = "app__okay", Action callback = null)
 		{
             string title = t.loc("error__networkTitle");
             string message = t.loc("error__network");

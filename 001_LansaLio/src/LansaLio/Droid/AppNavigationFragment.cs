@@ -103,8 +103,8 @@ namespace LansaLio.Droid
 
 		protected class DrawerRowViewTypes : PageRowViewTypes
 		{
-			public static PageRowViewType DrawerHeading = new PageRowViewType(0, Resource.Layout.RowPageHeading);
-			public static PageRowViewType DrawerLink = new PageRowViewType(1, Resource.Layout.RowPageLink);
+			public static PageRowViewType DrawerHeading = new PageRowViewType(0, Resource.Layout.drawer_list_header);
+			public static PageRowViewType DrawerLink = new PageRowViewType(1, Resource.Layout.drawer_list_item);
 
 			public override int Count
 			{

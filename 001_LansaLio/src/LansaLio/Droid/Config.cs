@@ -7,31 +7,29 @@ using Android.OS;
 using System.IO;
 using System.Collections.Generic;
 using System.Diagnostics;
+using Activity = Android.App.Activity;
 using System.Net.Http;
 using System.Globalization;
 using System.Runtime.CompilerServices;
-using Lansalio.App;
+using LansaLio.Shared;
 
 using Java.Lang.Reflect;
-
-using Com.Rollbar.Android;
 
 
 using Android.Gms.Analytics;
 using Android.Gms.Analytics.HitBuilders;
 using Android.Gms.Common;
 
-namespace Lansalio.Droid
+namespace LansaLio.Droid
 {
     /// <summary>
     /// Process-wide singleton holding the Android context, preferences, analytics tracker and HUD
     /// state; most members dereference _context and need SetContext to have been called first.
     /// </summary>
-    public class Config : Lansalio.App.Config
+    public class Config : LansaLio.Shared.Config
     {
         static Config instance;
         
-        string[] locales;
         Android.Content.Context _context;
         ISharedPreferences _prefs;
         const string CHECK_OP_NO_THROW = "checkOpNoThrow";
@@ -61,24 +59,6 @@ namespace Lansalio.Droid
             }
         }
 
-        public override string[] Locales
-        {
-            get
-            {
-                // Android doesn't really allow for lists of locales to
-                // translate the app into.  All we do is delegate to the
-                // system to get its locale, which should be good enough
-                // for now.
-
-                if (locales == null) {
-                    // Cached after the first read, so a system locale change while the process
-                    // runs is not seen until restart.
-                    locales = new string[1]{_context.Resources.Configuration.Locale.Language};
-                }
-                return locales;
-            }
-        }
-
         /// <summary>
         /// Gets the app identifier.
         /// </summary>
@@ -87,7 +67,7 @@ namespace Lansalio.Droid
         {
             get
             {
-                var appVersion = _context.PackageManager.GetPackageInfo("net.lansalio.elderel", 0).VersionName;
+                var appVersion = _context.PackageManager.GetPackageInfo(AppConfig.PACKAGE_NAME, 0).VersionName;
                 return $"{"Collection Calendar"} {appVersion}";
             }
         }
@@ -131,7 +111,7 @@ namespace Lansalio.Droid
         public override string area_name
         {
             get {
-                return _context.GetString(Lansalio.Droid.Resource.String.app_name);
+                return _context.GetString(Resource.String.app_name);
             }
             set
             {
@@ -223,6 +203,111 @@ namespace Lansalio.Droid
             }
         }
 
+        public override string Platform {
+            get {
+                return "Android";
+            }
+        }
+
+        /// <summary>
+        /// The system's language, the one Locale.Current falls back to when the user chose none.
+        /// </summary>
+        public override string RClocale {
+            get {
+                return _context.Resources.Configuration.Locale.Language;
+            }
+        }
+
+        public override string Devicelocale {
+            get {
+                return _context.Resources.Configuration.Locale.ToString ();
+            }
+        }
+
+        public override string NotifyPrefix {
+            get {
+                return "fcm";
+            }
+        }
+
+        /// <summary>
+        /// The normal font size scaled by the user's system font setting.
+        /// </summary>
+        public override int DynamicFontSize {
+            get {
+                return (int) (NORMAL_FONT_SIZE * _context.Resources.Configuration.FontScale);
+            }
+        }
+
+        public override void RemoveKey(string key)
+        {
+            Preferences.Edit ().Remove (key).Commit ();
+        }
+
+        public override bool HasKey(string key)
+        {
+            return Preferences.Contains (key);
+        }
+
+        /// <summary>
+        /// Reads the developer settings that DevSettingsFragment saves; null when a key is unset.
+        /// </summary>
+        public override string GetSystemConfigString(string key)
+        {
+            return Android.App.Application.Context.GetSharedPreferences ("dev_settings", FileCreationMode.Private).GetString (key, null);
+        }
+
+        public override void PopupMessage(string msg)
+        {
+            Android.Widget.Toast.MakeText (_context, msg, Android.Widget.ToastLength.Long).Show ();
+        }
+
+        public override void LogInfo(string message, params object[] args)
+        {
+            Android.Util.Log.Info ("LansaLio", args.Length > 0 ? String.Format (message, args) : message);
+        }
+
+        public override void LogDebug(string message, params object[] args)
+        {
+            Android.Util.Log.Debug ("LansaLio", args.Length > 0 ? String.Format (message, args) : message);
+        }
+
+        /// <summary>
+        /// Signs the user out: the stored sign-in tokens are cleared.
+        /// </summary>
+        public void Auth0Logout()
+        {
+            Auth0IdentityToken = null;
+            Auth0AccessToken = null;
+            AccessJWT = null;
+            SetString ("ACCESS_TOKEN_COGNITO", null);
+        }
+
+        /// <summary>
+        /// The server refused the stored tokens (401): they are cleared the same way.
+        /// </summary>
+        public void Auth0LogoutUnauthorized()
+        {
+            Auth0Logout ();
+        }
+
+        /// <summary>
+        /// Opens the service's sign-in page in the web view.
+        /// </summary>
+        public void StartLogin(Activity activity)
+        {
+            var url = AuthenticationCognito.GetLoginURL (AppConfig.SCHEME, AppConfig.PACKAGE_NAME, Service.cognito_config);
+            (activity as RCActivity)?.OpenWebViewCognitoAuthentication (url, "");
+        }
+
+        /// <summary>
+        /// A contact action is a row of its own: tapping it does what tapping that row does.
+        /// </summary>
+        public void ActionItemClick(PageSectionRow row, Activity activity, PageFragment fragment)
+        {
+            fragment.ClickOnRow (row);
+        }
+
         #region Device GCM Registration/Notification(unregistration)
         /// <summary>
         /// Register for Push Notification with GCM
@@ -235,7 +320,7 @@ namespace Lansalio.Droid
             if (GooglePlayAvailable) {
                 // With no sender ids configured, no registration is attempted and NotifyEnabled is
                 // left unchanged.
-                if (AppConfig.GCM_SENDER_IDS.Length > 0) {
+                if (AppConfig.FCM_SENDER_IDS.Length > 0) {
                     // Start IntentService to register this application with GCM.
                     var intent = new Intent (activity, typeof(RegistrationIntentService));
                     activity.StartService (intent);
@@ -276,101 +361,29 @@ namespace Lansalio.Droid
         }
 
         /// <summary>
-        /// Acknowleges a push message has been seen
+        /// The old reminder settings, kept under Shared's legacy keys: RegisterNotify reads the
+        /// offset and migrates the enabled flag onto the server's reminder.
         /// </summary>
-        public async void AcknowlegePush()
-        {
-            try {
-                var req = new PushRequest {
-                    platform = PushRequestPlatform.ANDROID,
-                    action = PushRequestType.ACKNOWLEDGE,
-                    registration_id = PushToken,
-                    service_ids = new int[] {
-                        int.Parse("255")
-                    }
-                };
-                await req.Send(Http);
-            } catch (Exception) {}
+        public string NotifyOffset {
+            get { return StringForKey (LEGACY_PREF_NOTIFY_OFFSET); }
+            set { SetString (LEGACY_PREF_NOTIFY_OFFSET, value); }
         }
 
-        /// <summary>
-        /// async void: exceptions from GetPlaceAsync other than NetException escape to the
-        /// synchronization context and are not observable by the caller.
-        /// </summary>
-        public async void RegisterNotify(string token)
-        {
-            Place p;
-            try {
-                p = await GetPlaceAsync();
-            } catch (NetException e) {
-                return;
-            }
-            // The flag is set before the place check, so the preference stays enabled and
-            // registration can be retried once a place exists.
-            NotifyEnabled = true;
-            // A missing place is not an error; the request is skipped and the enabled state is
-            // kept for a later attempt.
-            if (p == null || !p.Exists) {
-                // Defer till later
-                return;
-            }
-            var req = new PushRequest {
-                platform = PushRequestPlatform.ANDROID,
-                action = PushRequestType.REGISTER,
-                place_id = Place.Id,
-                service_ids = new int[] {
-                    Place.service.id
-                },
-                registration_id = token,
-                sender_ids = AppConfig.GCM_SENDER_IDS,
-                delivery_offset = NotifyOffset
-            };
-            // Send failures are swallowed, so the local NotifyEnabled state may say enabled while
-            // the server never recorded the registration.
-            try {
-                await req.Send(Http);
-            } catch (Exception) {
-            }
+        public bool NotifyEnabled {
+            get { return AppConfig.PUSH_ENABLED && BoolForKey (LEGACY_PREF_NOTIFY_ENABLED, true); }
+            set { SetBool (LEGACY_PREF_NOTIFY_ENABLED, value); }
         }
 
         public void RegisterNotify()
         {
-            RegisterNotify(PushToken);
-        }
-
-        public async void UnRegisterNotify(string token)
-        {
-            Place p;
-            try {
-                p = await GetPlaceAsync();
-            } catch (NetException e) {
-                return;
-            }
-            // Disabled locally even when the server request is skipped or fails, so the user's
-            // choice persists regardless of connectivity.
-            NotifyEnabled = false;
-            if (p == null || !p.Exists) {
-                // Defer till later
-                return;
-            }
-            var req = new PushRequest {
-                platform = PushRequestPlatform.ANDROID,
-                action = PushRequestType.UNREGISTER,
-                registration_id = token,
-                service_ids = new int[] {
-                    Place.service.id
-                },
-                sender_ids = AppConfig.GCM_SENDER_IDS
-            };
-            try {
-                await req.Send(Http);
-            } catch (Exception) {
-            }
+            NotifyEnabled = true;
+            RegisterNotify(LegacyPushToken);
         }
 
         public void UnRegisterNotify()
         {
-            UnRegisterNotify(PushToken);
+            NotifyEnabled = false;
+            RemoveReminder();
         }
         #endregion
         #region Analytics
@@ -433,7 +446,7 @@ namespace Lansalio.Droid
 
             // Provide opportunity for message to be overruled by passing nil
             if (String.IsNullOrEmpty (message)) {
-                message = t.loc(Lansalio.Droid.Resource.String.technical_work);
+                message = t.loc("app__loading");
             }
 
             AndroidHUD.AndHUD.Shared.Show (context, message, -1, AndroidHUD.MaskType.Clear);
@@ -539,7 +552,7 @@ namespace Lansalio.Droid
                 switch (status) {
                 case ConnectionResult.ServiceMissing:
                 case ConnectionResult.ServiceVersionUpdateRequired:
-                    alert.SetMessage (t.loc(Resource.String.message_upgrade_play));
+                    alert.SetMessage (t.loc("android__updateGooglePlay"));
                     alert.SetPositiveButton ("Yes", (object sender, DialogClickEventArgs e) => {
                         activity.StartActivity (new Intent (Intent.ActionView, Android.Net.Uri.Parse(GooglePlayUrl)));
                         // The activity is finished after each choice because the app cannot
@@ -548,11 +561,11 @@ namespace Lansalio.Droid
                     });
                     break;
                 case ConnectionResult.ServiceDisabled:
-                    alert.SetMessage (t.loc(Lansalio.Droid.Resource.String.message_play_error_enable));
+                    alert.SetMessage (t.loc("app__googlePlayDisabled"));
                     break;
                 default:
-                    alert.SetMessage (t.loc(Resource.String.message_play_error));
-                    alert.SetPositiveButton (t.loc(Lansalio.Droid.Resource.String.error_composenew), (object sender, DialogClickEventArgs e) => {
+                    alert.SetMessage (t.loc("app__googlePlayNotSupported"));
+                    alert.SetPositiveButton (t.loc("app__sendEmail"), (object sender, DialogClickEventArgs e) => {
                         Intent emailIntent = new Intent (Intent.ActionSend);
                         // The generic type lets apps other than mail clients offer to send; the
                         // chooser lets the user pick one.
@@ -567,7 +580,7 @@ namespace Lansalio.Droid
                             )
                         );
                         // so you have a choice (for a mail client) when sending the mail 
-                        activity.StartActivity(Intent.CreateChooser(emailIntent, t.loc(Resource.String.LabelSend)));
+                        activity.StartActivity(Intent.CreateChooser(emailIntent, t.loc("feedback__send")));
                         activity.Finish ();
                     });
                     break;
@@ -575,17 +588,12 @@ namespace Lansalio.Droid
                 // Cancelling by back or outside touch dismisses only the alert, without the Finish
                 // done by the buttons.
                 alert.SetCancelable (true);
-                alert.SetNegativeButton (t.loc(Lansalio.Droid.Resource.String.feedback_no), (object sender, DialogClickEventArgs e) => {
+                alert.SetNegativeButton (t.loc("app__no"), (object sender, DialogClickEventArgs e) => {
                     activity.Finish ();
                 });
                 alert.Show ();
             }
         }
         #endregion
-
-        protected override void ReportMessage(string message, string log_level, Dictionary<string, string> extra_params = null)
-        {
-            Rollbar.ReportMessage(message, log_level, extra_params);
-        }
     }
 }

@@ -4,17 +4,15 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
-using Android.Support.V4.App;
-using Android.Support.V7.App;
+using AndroidX.AppCompat.App;
+using AndroidX.Core.App;
 using Android.Views;
 using Android.Widget;
 using Android.Gms.Common;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
 using Android.Locations;
-using Android.Support.Design.Widget;
 using LansaLio.Shared;
-using Android.Support.V7.Widget;
 
 namespace LansaLio.Droid
 {
@@ -52,7 +50,7 @@ namespace LansaLio.Droid
             // the progress HUD is dismissed.
             if (googleMap == null)
             {
-                FindViewById<Button>(Resource.Id.confirmBtn).Enabled = false;
+                FindViewById<Button>(Resource.Id.confirm_button).Enabled = false;
                 Config.Instance.HideHUD(this);
             }
             else
@@ -109,7 +107,7 @@ namespace LansaLio.Droid
             ft.Add(Resource.Id.mapFragment, mapFrag, "map");
             ft.Commit();
 
-            SetContentView(Resource.Layout.activity_confirmation);
+            SetContentView(Resource.Layout.confirmation);
 
             // SetContentView may install no action bar under this theme, so the layout's toolbar
             // is adopted as the support action bar; if the layout has no toolbar, the up button
@@ -179,7 +177,7 @@ namespace LansaLio.Droid
 
         void SetupButtonHandlers()
         {
-            Button confirmBtn = FindViewById<Button>(Resource.Id.confirmBtn);
+            Button confirmBtn = FindViewById<Button>(Resource.Id.confirm_button);
             // Each call adds another handler; it runs once per entry path, and the deep-link path
             // only after its search returns.
             confirmBtn.Click += (e, l) =>
@@ -215,8 +213,8 @@ namespace LansaLio.Droid
             private readonly View mContents;
             internal ConfirmInfoWindow(ConfirmationActivity parent, GeocodedResult address)
             {
-                mContents = parent.LayoutInflater.Inflate(Resource.Layout.confirm_infowindow, null);
-                mContents.FindViewById<TextView>(Resource.Id.textView).Text = address.formatted_address;
+                mContents = parent.LayoutInflater.Inflate(Resource.Layout.confirm_info_window, null);
+                mContents.FindViewById<TextView>(Resource.Id.textView1).Text = address.formatted_address;
             }
 
             public View GetInfoWindow(Marker marker)
@@ -250,7 +248,7 @@ namespace LansaLio.Droid
 
         public void SetupActionBar()
         {
-            ToolBar = base.FindViewById<Android.Support.V7.Widget.Toolbar>(Resource.Id.toolbar);
+            ToolBar = base.FindViewById<AndroidX.AppCompat.Widget.Toolbar>(Resource.Id.toolbar1);
             if(ToolBar != null)
             {
                 ToolBar.Visibility = ViewStates.Visible;
@@ -259,6 +257,6 @@ namespace LansaLio.Droid
             }
         }
 
-        private Android.Support.V7.Widget.Toolbar ToolBar { get; set; }
+        private AndroidX.AppCompat.Widget.Toolbar ToolBar { get; set; }
     }
 }

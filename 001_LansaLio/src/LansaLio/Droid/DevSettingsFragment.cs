@@ -23,7 +23,7 @@ namespace LansaLio.Droid
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            return inflater.Inflate(Resource.Layout.fragment_dev_settings,container,false);
+            return inflater.Inflate(Resource.Layout.dev_settings,container,false);
         }
         /// <summary>
         /// Fields start from the current AppConfig values, not from the saved preferences.
@@ -31,15 +31,15 @@ namespace LansaLio.Droid
         public override void OnActivityCreated(Bundle savedInstanceState)
         {
             base.OnActivityCreated(savedInstanceState);
-            var NavigationPage = this.View.FindViewById<EditText>(Resource.Id.EditTextNavigationPage);
+            var NavigationPage = this.View.FindViewById<EditText>(Resource.Id.navigationPage);
             NavigationPage.Text = AppConfig.NAVIGATION_PAGE;
-            var LansalioBase = this.View.FindViewById<EditText>(Resource.Id.EditTextLansalioBase);
+            var LansalioBase = this.View.FindViewById<EditText>(Resource.Id.lansalioBase);
             LansalioBase.Text = AppConfig.LANSALIO_BASE;
-            var AdminBase = this.View.FindViewById<EditText>(Resource.Id.EditTextAdminUrl);
+            var AdminBase = this.View.FindViewById<EditText>(Resource.Id.lansalioAdminBase);
             AdminBase.Text = AppConfig.ADMIN_BASE_URL;
-            var LansalioCDNBase = this.View.FindViewById<EditText>(Resource.Id.EditTextCDNBase);
+            var LansalioCDNBase = this.View.FindViewById<EditText>(Resource.Id.lansalioCDNBase);
             LansalioCDNBase.Text = AppConfig.LANSALIO_CDN_BASE;
-            var ApplyButton = this.View.FindViewById<Button>(Resource.Id.ButtonApplySettings);
+            var ApplyButton = this.View.FindViewById<Button>(Resource.Id.saveBtn);
 
             // Apply writes in the background and changes nothing now in use; the keys here must
             // match the ones read wherever dev_settings is loaded.

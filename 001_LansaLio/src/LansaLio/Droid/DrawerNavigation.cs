@@ -1,11 +1,12 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.OS;
-using Android.Support.V4.App;
-using Android.Support.V4.Widget;
-using Android.Support.V7.App;
-using Android.Support.V7.Widget;
+using Android.Views.Accessibility;
+using AndroidX.AppCompat.App;
+using AndroidX.DrawerLayout.Widget;
+using AndroidX.Fragment.App;
 using Android.Views;
 using Android.Widget;
 using LansaLio.Shared;
@@ -31,9 +32,9 @@ namespace LansaLio.Droid
 
         public NavigationMode NavigationMode => NavigationMode.Drawer;
 
-        public int LayoutId => Resource.Layout.Drawer;
+        public int LayoutId => Resource.Layout.navigation_drawer;
 
-        public void LoadNavigation(Page page)
+        public Task LoadNavigation(Page page, string tabName = "", string nextpage = null)
         {
             var navigationPageName = Config.Instance.Service.AppNavigationPage;
             // The menu fragment is looked up by its tag first, so a fragment restored by the
@@ -46,12 +47,12 @@ namespace LansaLio.Droid
                 _navigationActivity
                     .SupportFragmentManager
                     .BeginTransaction()
-                    .Replace(Resource.Id.drawerList, navigationFragment, navigationPageName)
+                    .Replace(Resource.Id.left_drawer, navigationFragment, navigationPageName)
                     .CommitAllowingStateLoss();
             }
 
-            _navigationDrawer = _navigationActivity.FindViewById<DrawerLayout>(Resource.Id.drawer);
-            _drawerList = _navigationActivity.FindViewById<FrameLayout>(Resource.Id.drawerList);
+            _navigationDrawer = _navigationActivity.FindViewById<DrawerLayout>(Resource.Id.drawer_layout);
+            _drawerList = _navigationActivity.FindViewById<FrameLayout>(Resource.Id.left_drawer);
 
             // Without a drawer in the layout the toggle stays null and the drawer calls below do
             // nothing.
@@ -61,14 +62,19 @@ namespace LansaLio.Droid
                 _actionBarDrawerToggle = new ActionBarDrawerToggle(
                     _navigationActivity,
                     _navigationDrawer,
-                    Resource.String.drawer_open,
-                    Resource.String.drawer_close);
+                    Resource.String.android__openNavigationDrawer,
+                    Resource.String.android__closeNavigationDrawer);
 
                 // SyncState sets the toggle icon to match the drawer's current open or closed
                 // state.
                 _actionBarDrawerToggle.SyncState();
                 _navigationDrawer.AddDrawerListener(_actionBarDrawerToggle);
             }
+            if (!string.IsNullOrEmpty(nextpage))
+            {
+                ShowNextPage(nextpage);
+            }
+            return Task.CompletedTask;
         }
 
         public void ShowNextPage(string pageName, string icon = null, Dictionary<string, string> data = null, bool pushing = false, bool animate = false)
@@ -84,7 +90,7 @@ namespace LansaLio.Droid
                 return;
             }
 
-            var newFragment = new PageFragment(pageName, icon, data, false);
+            var newFragment = new PageFragment(pageName, true, icon, data?.ToDictionary(d => d.Key, d => (object)d.Value), false);
 
             ShowFragment(newFragment);
         }
@@ -116,7 +122,7 @@ namespace LansaLio.Droid
             }
 
             var ts = _navigationActivity.SupportFragmentManager.BeginTransaction();
-            ts.Replace(Resource.Id.contentFrame, fragment);
+            ts.Replace(Resource.Id.content_frame, fragment);
 
             // The first fragment shown is never added to the back stack, so Back on it does not
             // leave an empty content frame. Only this first call clears the flag.
@@ -136,7 +142,7 @@ namespace LansaLio.Droid
 
         public bool DrawerOpen => _navigationDrawer != null && _navigationDrawer.IsDrawerOpen(_drawerList);
 
-        public bool ShowAppIcon(RCActivity currentActivity)
+        public bool ShowAppIcon(RCActivity currentActivity, string pageIcon = null)
         {
             return false;
         }
@@ -194,7 +200,7 @@ namespace LansaLio.Droid
             return false;
         }
 
-        public Task ReturnToSchedule()
+        public Task ReturnToSchedule(string tabName = "", string nextpage = null)
         {
             // The menu fragment is found by the same tag it was added under in LoadNavigation. If
             // it is not present, nothing is refreshed.
@@ -203,8 +209,33 @@ namespace LansaLio.Droid
             {
                 (scheduleFragment as AppNavigationFragment)?.RefreshAsync(true, false);
             }
+            if (!string.IsNullOrEmpty(nextpage))
+            {
+                ShowNextPage(nextpage);
+            }
             // The refresh is not awaited, so the returned task completes right away.
             return Task.FromResult(0);
+        }
+
+        /// <summary>
+        /// The drawer has no tabs: selecting one does nothing and none is selected.
+        /// </summary>
+        public void SelectTabByName(string pageName)
+        {
+        }
+
+        public void SelectTab(int index)
+        {
+        }
+
+        public string GetSelectedTab()
+        {
+            return "";
+        }
+
+        public void SetAccessibilityFocusOnToolbar(RCActivity activity)
+        {
+            activity?.FindViewById(Resource.Id.toolbar1)?.SendAccessibilityEvent(EventTypes.Focused);
         }
     }
 }

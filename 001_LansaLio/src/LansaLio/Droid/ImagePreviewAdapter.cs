@@ -40,7 +40,7 @@ namespace LansaLio.Droid
 
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
         {
-            var photoViewHolder = new ImagePreviewViewHolder(LayoutInflater.From(parent.Context).Inflate(Resource.Layout.photo_preview_card, parent, false));
+            var photoViewHolder = new ImagePreviewViewHolder(LayoutInflater.From(parent.Context).Inflate(Resource.Layout.preview_image_item, parent, false));
             // click to remove 
             photoViewHolder.removePhoto.Click += (object a, EventArgs d) => {
                 var position = photoViewHolder.AdapterPosition;
@@ -77,8 +77,8 @@ namespace LansaLio.Droid
 
 			public ImagePreviewViewHolder(View itemView) : base(itemView)
 			{
-				photoPreview = itemView.FindViewById <ImageView> (Resource.Id.photoPreview);
-				removePhoto = itemView.FindViewById<Button>(Resource.Id.photoPreviewDelete);
+				photoPreview = itemView.FindViewById <ImageView> (Resource.Id.previewImage);
+				removePhoto = itemView.FindViewById<Button>(Resource.Id.removePhoto);
 			}
 
 			/// <summary>

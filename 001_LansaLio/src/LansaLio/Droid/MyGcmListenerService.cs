@@ -3,35 +3,46 @@ using Android.Util;
 using Android.Content;
 using Android.Widget;
 using Android.Runtime;
-using Android.Gms.Gcm;
 using Android.OS;
-using Android.Gms.Gcm.Iid;
+using Firebase.Messaging;
 using Android.Views;
 using Android.Provider;
 using Android.Media;
-using Android.Support.V4.App;
+using AndroidX.Core.App;
+using LansaLio.Shared;
 
-namespace Lansalio.Droid {
-    [Service(Exported=false), IntentFilter(new []{"com.google.android.c2dm.intent.RECEIVE"})]
-    public class MyGcmListenerService : GcmListenerService {
+namespace LansaLio.Droid {
+    [Service(Exported=false), IntentFilter(new []{"com.google.firebase.MESSAGING_EVENT"})]
+    public class MyGcmListenerService : FirebaseMessagingService {
         // One fixed ID, so each new reminder or snoozed repost replaces the previous notification
         // instead of stacking.
         public static int NOTIFICATION_ID = 1;
+        const string CHANNEL_ID = "reminders";
 
-        public override void OnMessageReceived(string from, Bundle data) {
+        public override void OnMessageReceived(RemoteMessage remoteMessage) {
+            // The message's data pairs become the extras the notification and its actions carry.
+            var data = new Bundle();
+            foreach (var pair in remoteMessage.Data) {
+                data.PutString(pair.Key, pair.Value);
+            }
             // Used only for logging here; CreateNotification reads the same bundle itself.
             string message = data.GetString("message");
-            Log.Debug("MyGcmListenerService", "From:    " + from);
+            Log.Debug("MyGcmListenerService", "From:    " + remoteMessage.From);
             Log.Debug("MyGcmListenerService", "Message: " + message);
             var notificationManager = GetSystemService(NotificationService) as NotificationManager;
-            var notification = CreateNotification(this, data);
+            var notification = CreateNotification(this, data, notificationManager);
             notificationManager.Notify(NOTIFICATION_ID, notification);
         }
 
         // Shared with SnoozePublisher, so a snoozed reminder is rebuilt from the same extras and
         // looks the same as the first one.
-        public static Android.App.Notification CreateNotification(Context context, Bundle extras) {
-            var rbTaskStack = Android.Support.V4.App.TaskStackBuilder.Create(context);
+        public static Android.App.Notification CreateNotification(Context context, Bundle extras, NotificationManager notificationManager) {
+            // From API 26 a notification shows only on a channel; creating it again changes
+            // nothing.
+            if ((int)Build.VERSION.SdkInt >= 26) {
+                notificationManager.CreateNotificationChannel(new NotificationChannel(CHANNEL_ID, t.loc("app__collectionReminders"), NotificationImportance.Default));
+            }
+            var rbTaskStack = AndroidX.Core.App.TaskStackBuilder.Create(context);
             // The parent stack gives Back a sensible target when the app is opened from the
             // notification.
             rbTaskStack.AddParentStack(Java.Lang.Class.FromType(typeof(MainNavActivity)));
@@ -43,11 +54,11 @@ namespace Lansalio.Droid {
             // replaced, so the latest message wins.
             var rbPendingIntent = rbTaskStack.GetPendingIntent(0, (int)PendingIntentFlags.UpdateCurrent);
 
-            var rbAction = new NotificationCompat.Action(Lansalio.Droid.Resource.Drawable.notification_visible,
-                                                         Lansalio.App.t.loc(Lansalio.Droid.Resource.String.notification__view_location),
+            var rbAction = new NotificationCompat.Action(Resource.Drawable.notification_visible,
+                                                         t.loc("menu__mySchedule"),
                                                          rbPendingIntent);
 
-            var snoozeTaskStack = Android.Support.V4.App.TaskStackBuilder.Create(context);
+            var snoozeTaskStack = AndroidX.Core.App.TaskStackBuilder.Create(context);
             snoozeTaskStack.AddParentStack(Java.Lang.Class.FromType(typeof(SnoozeActivity)));
             var snoozeTaskIntent = new Intent(context, typeof(SnoozeActivity));
             snoozeTaskIntent.PutExtras(extras);
@@ -57,16 +68,16 @@ namespace Lansalio.Droid {
             // intents stay distinct.
             var snoozePendingIntent = snoozeTaskStack.GetPendingIntent(0, (int)PendingIntentFlags.UpdateCurrent);
 
-            var snoozeAction = new NotificationCompat.Action(Lansalio.Droid.Resource.Drawable.notification_snooze,
-                                                             Lansalio.App.t.loc(Lansalio.Droid.Resource.String.notification__snooze),
+            var snoozeAction = new NotificationCompat.Action(Resource.Drawable.notification_snooze,
+                                                             t.loc("app__snooze"),
                                                              snoozePendingIntent);
 
             // Auto-cancel removes the notification once its body is tapped.
-            return new NotificationCompat.Builder(context)
+            return new NotificationCompat.Builder(context, CHANNEL_ID)
                         .SetContentTitle(extras.GetString("title"))
                         .SetContentText(extras.GetString("message"))
                         .SetStyle(new NotificationCompat.BigTextStyle().BigText(extras.GetString("message")))
-                        .SetSmallIcon(Lansalio.Droid.Resource.Drawable.notification)
+                        .SetSmallIcon(Resource.Drawable.notification)
                         .SetContentIntent(rbPendingIntent)
                         .SetAutoCancel(true)
                         .SetSound(RingtoneManager.GetDefaultUri(RingtoneType.Notification))

@@ -6,19 +6,18 @@ using Android.Content;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
-using Android.Support.V4.App;
+using AndroidX.Fragment.App;
 using Android.Util;
-using Android.Utils;
-using ReCollect.TextUtils;
+using LansaLio.TextUtils;
+using LansaLio.Shared;
 using Lansalio.App;
-using Area.Droid;
 using System.Threading.Tasks;
-using ListFragment = Android.Support.V4.App.ListFragment;
-using Fragment = Android.Support.V4.App.Fragment;
-using FragmentTransaction = Android.Support.V4.App.FragmentTransaction;
-using DialogFragment = Android.Support.V4.App.DialogFragment;
+using ListFragment = AndroidX.Fragment.App.ListFragment;
+using Fragment = AndroidX.Fragment.App.Fragment;
+using FragmentTransaction = AndroidX.Fragment.App.FragmentTransaction;
+using DialogFragment = AndroidX.Fragment.App.DialogFragment;
 
-namespace Lansalio.Droid
+namespace LansaLio.Droid
 {
     public class NotificationsFragment : ListFragment
     {
@@ -34,7 +33,7 @@ namespace Lansalio.Droid
         	ListAdapter = settings_adapter;
 			ListView.OnItemClickListener = settings_adapter;
 			Config.Instance.TrackCheckpoint("SettingsFragment.OnActivityCreated");
-			await SetupActionBar(t.loc(2131165271), "notification");
+			await SetupActionBar(t.loc("menu__notifications"), "notification");
 		}
 		
 		protected virtual async Task SetupActionBar(string title, string icon=null) {
@@ -55,7 +54,7 @@ namespace Lansalio.Droid
    			/// Each layout's index here must match the number GetItemViewType returns for that item
    			/// type, and ViewTypeCount is this array's length.
    			/// </summary>
-   			int[] ViewTypes = new int[] { 2130903070, 2130903085, 2130903087, 2130903086 };
+   			int[] ViewTypes = new int[] { Resource.Layout.preference_header, Resource.Layout.preference_checkbox, Resource.Layout.preference_select, Resource.Layout.preference_help };
 
 			SettingsItem[] Items;
 			DateTime Time;
@@ -64,16 +63,16 @@ namespace Lansalio.Droid
 			public SettingsAdapter(FragmentActivity context) : base()
 			{
 				this.context = context;
-				Time = Reminder.TimeFromOffset(Config.Instance.NotifyOffset);
-				// The reminder is treated as same-day only when the time derived from the stored
-				// offset falls on today's calendar day; any other day is read as the day before.
-				Day = Time.Day == DateTime.Now.Day ? ReminderDay.DAY_OF : ReminderDay.DAY_BEFORE;
+				// The day and time a new reminder is created with (Config.RegisterNotify): day offset
+				// 0 is the day of collection, any other the day before.
+				Time = DateTime.Parse(Config.Instance.StringForKey("default_notification_time", "18:00"));
+				Day = Config.Instance.StringForKey("default_notification_day", "-1") == "0" ? ReminderDay.DAY_OF : ReminderDay.DAY_BEFORE;
 				
 				List<SettingsItem> items = new List<SettingsItem>();
-				items.Add(new CheckboxSettingsItem(t.loc(2131165271)) {
+				items.Add(new CheckboxSettingsItem(t.loc("menu__notifications")) {
 					Value = Config.Instance.NotifyEnabled,
 					Enabled = Config.Instance.GooglePlayAvailable && Config.Instance.GCMAvailable,
-					SubTitle = t.loc(2131165268),
+					SubTitle = t.loc("notifications__enableOrDisable"),
 					Change = delegate(bool is_checked)
 					{
 						if (is_checked) {
@@ -88,14 +87,14 @@ namespace Lansalio.Droid
 				// places the list holds just the checkbox row.
 				if (Config.Instance.Place != null && Config.Instance.Place.next_event != null) {
 					items.Add(new TimeSettingsItem(context, this) {
-						Title = t.loc(2131165257),
+						Title = t.loc("reminder__time"),
 						Time = Time,
 					});
 					items.Add(new DaySettingsItem(context, this) {
-						Title = t.loc(2131165260),
+						Title = t.loc("reminder__day"),
 						Day = Day,
 					});
-					items.Add (new SettingsHelp (t.loc (2131165263)));
+					items.Add (new SettingsHelp (t.loc ("notifications__weCanRemindYou")));
 				}
 				
 				Items = items.ToArray();
@@ -214,9 +213,10 @@ namespace Lansalio.Droid
 			
 			void UpdateOffset ()
 			{
-				// The offset is stored first, and registration is renewed only while reminders are
-				// enabled, so that the renewed registration picks up the new offset.
-				Config.Instance.NotifyOffset = Reminder.DeliveryOffset(Time, Day);
+				// The day and time are stored first, and registration is renewed only while reminders
+				// are enabled, so that the renewed registration picks them up.
+				Config.Instance.SetString("default_notification_time", Time.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+				Config.Instance.SetString("default_notification_day", Day == ReminderDay.DAY_OF ? "0" : "-1");
 				if (Config.Instance.NotifyEnabled) {
 					Config.Instance.RegisterNotify();
 				}
@@ -343,7 +343,7 @@ namespace Lansalio.Droid
 
 			public override string Value {
 				get {
-					return Context.GetString (Day == ReminderDay.DAY_BEFORE ? 2131165259 : 2131165258);
+					return t.loc (Day == ReminderDay.DAY_BEFORE ? "reminder__dayBefore" : "reminder__dayOf");
 				}
 			}
 			
@@ -362,14 +362,14 @@ namespace Lansalio.Droid
                 	 ft.Remove(prev);
                 ft.AddToBackStack(null);
 				var dayOptions = new string [] {
-                                    Context.GetString (2131165259),
-                                    Context.GetString (2131165258)
+                                    t.loc ("reminder__dayBefore"),
+                                    t.loc ("reminder__dayOf")
                 };
 
 				// The index must match the order of dayOptions: 0 is day-before and 1 is day-of,
 				// the same mapping SelectDay reads back.
 				var selected = Day == ReminderDay.DAY_BEFORE ? 0 : 1;
-			    var dialog = new SelectDialog (dayOptions, selected, SelectDay) { Title = 2131165260 };
+			    var dialog = new SelectDialog (dayOptions, selected, SelectDay) { Title = t.loc ("reminder__day") };
 			    dialog.Show(ft, "dialog");
 			}
 			
@@ -397,17 +397,17 @@ namespace Lansalio.Droid
 				Selected = selected;
 			}
 			
-			public int Title { get; set; }
+			public string Title { get; set; }
 			
 			public override Dialog OnCreateDialog(Bundle savedInstanceState)
 			{
 				var builder = new AlertDialog.Builder (Activity);
-				// A Title of zero or less means the dialog shows no title.
-				if (Title > 0) {
+				// An empty Title means the dialog shows no title.
+				if (!string.IsNullOrEmpty (Title)) {
 					builder.SetTitle (Title);
 				}
 				builder.SetSingleChoiceItems (Options, Selected, Handler);
-				builder.SetPositiveButton (2131165320, Close);
+				builder.SetPositiveButton (t.loc ("app__okay"), Close);
 				return builder.Create ();
 			}
 			

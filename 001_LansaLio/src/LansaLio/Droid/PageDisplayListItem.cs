@@ -12,6 +12,7 @@ using Android.Views;
 using Android.Widget;
 using Android.Webkit;
 using LansaLio.Shared;
+using LansaLio.TextUtils;
 using LansaLio.Droid;
 using Android.Util;
 

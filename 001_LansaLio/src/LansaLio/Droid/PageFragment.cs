@@ -126,7 +126,7 @@ namespace LansaLio.Droid
             base.OnActivityCreated(savedInstanceState);
             var activity = this.Activity as RCActivity;
 
-            viewPager = activity.FindViewById<ViewPager2>(Resource.Id.viewPager);
+            viewPager = activity.FindViewById<ViewPager2>(Resource.Id.viewpager);
            
             vadapter = viewPager?.Adapter as ViewPagerAdapter;
 
@@ -813,7 +813,7 @@ namespace LansaLio.Droid
                 case PageRowType.Tab:
                     break;
                 case PageRowType.Option:
-                    if (row.Action == PageRowButtonAction.Default)
+                    if (row.Action == PageRowButtonAction.Unknown)
                     {
                         //Follows row.Href is present & row.Page is populated path
                         if (!string.IsNullOrEmpty(row.Href))

@@ -33,6 +33,7 @@ using Com.Mapbox.Mapboxsdk.Style.Layers;
 using Com.Mapbox.Mapboxsdk.Style.Sources;
 using LansaLio.Droid.Helpers;
 using LansaLio.Shared;
+using LansaLio.TextUtils;
 
 namespace LansaLio.Droid
 {
@@ -270,7 +271,7 @@ namespace LansaLio.Droid
 					// Items[0] is the MapFullScreen item added just above.
 					View row = LoadMapView(Items[0]);
 
-					RelativeLayout mapLayout = Fragment.View.FindViewById<RelativeLayout>(Resource.Id.mapLayout);
+					RelativeLayout mapLayout = Fragment.View.FindViewById<RelativeLayout>(Resource.Id.relativeLayoutMap);
 
 					mapLayout.AddView(row, mapCrew);
 
@@ -319,10 +320,10 @@ namespace LansaLio.Droid
 
 					// The signed-in user banner lives in the fragment layout, not in a row, so its
 					// views are looked up here and filled by ShowUserInfoCognito.
-					cognitoRow = Fragment.View.FindViewById<RelativeLayout>(Resource.Id.cognitoRow);
+					cognitoRow = Fragment.View.FindViewById<RelativeLayout>(Resource.Id.cognito_row);
 					username = Fragment.View.FindViewById<TextView>(Resource.Id.username);
 					welcome = Fragment.View.FindViewById<TextView>(Resource.Id.welcome);
-					signOutBtn = Fragment.View.FindViewById<Button>(Resource.Id.signOutBtn);
+					signOutBtn = Fragment.View.FindViewById<Button>(Resource.Id.signout);
 
 					await ShowUserInfoCognito();
 					// A new Click handler is attached on every pass, so one tap may run the logout
@@ -513,10 +514,10 @@ namespace LansaLio.Droid
 					}
 				}
 
-				ScrollView scrollView = Fragment.View.FindViewById<ScrollView>(Resource.Id.myScroll);
+				ScrollView scrollView = Fragment.View.FindViewById<ScrollView>(Resource.Id.scrollView);
 				ListView listView = Fragment.ListView;
-				ScrollView mapLayout = Fragment.View.FindViewById<ScrollView>(Resource.Id.imageBgScroll);
-				RelativeLayout relativeBg = Fragment.View.FindViewById<RelativeLayout>(Resource.Id.relativeLayout);
+				ScrollView mapLayout = Fragment.View.FindViewById<ScrollView>(Resource.Id.scrollViewBackground);
+				RelativeLayout relativeBg = Fragment.View.FindViewById<RelativeLayout>(Resource.Id.relativeLayoutMain);
 				ImageView imageBg = Fragment.View.FindViewById<ImageView>(Resource.Id.imageBg);
 
 
@@ -542,7 +543,7 @@ namespace LansaLio.Droid
 				var mar = new LinearLayout.LayoutParams(-1, -2);
 				mar.BottomMargin = 2;
 
-				rootLinearLayout = Fragment.View.FindViewById<LinearLayout>(Resource.Id.root);
+				rootLinearLayout = Fragment.View.FindViewById<LinearLayout>(Resource.Id.rootLayout);
 				var none = Fragment.View.FindViewById<RelativeLayout>(Resource.Id.none);
 
 				// Views from an earlier build are removed before the new ones are added.
@@ -582,14 +583,14 @@ namespace LansaLio.Droid
 						LayoutInflater inflater = (LayoutInflater)activity.ApplicationContext.GetSystemService(Context.LayoutInflaterService);
 
 						//Title
-						View view = inflater.Inflate(Resource.Layout.widget_popular_searches, rootLinearLayout, false);
+						View view = inflater.Inflate(Resource.Layout.wizard_popular_searches, rootLinearLayout, false);
 						view.FindViewById<TextView>(Android.Resource.Id.Text1).Text = section_sub.Title;
 						GridLayout glist = view.FindViewById<GridLayout>(Resource.Id.linear);
 
 						//Options
 						rootLinearLayout.ShowDividers = ShowDividers.None;
 
-						view.FindViewById<TextView>(Resource.Id.or).Text = t.loc("app__or").ToUpper();
+						view.FindViewById<TextView>(Resource.Id.ortexttview).Text = t.loc("app__or").ToUpper();
 
 						foreach (var row in section_sub.Rows)
 						{
@@ -597,7 +598,7 @@ namespace LansaLio.Droid
 							{
 								//Row
 								LayoutInflater inflaterPopular = (LayoutInflater)activity.ApplicationContext.GetSystemService(Context.LayoutInflaterService);
-								View viewPopular = inflaterPopular.Inflate(Resource.Layout.page_widget_popular_searches_item, rootLinearLayout, false);
+								View viewPopular = inflaterPopular.Inflate(Resource.Layout.wizard_popular_search_grid_item, rootLinearLayout, false);
 								// An inflated view must have no parent before it is added to the
 								// grid.
 								if (viewPopular.Parent != null)
@@ -1149,7 +1150,7 @@ namespace LansaLio.Droid
 
 			// The source id must match the source id given to the SymbolLayer below, or the labels
 			// are not drawn.
-			var hoburgSource = new GeoJsonSource("poi_source_id", Com.Mapbox.Geojson.FeatulansaLioion.FromFeatures(singlePointList));
+			var hoburgSource = new GeoJsonSource("poi_source_id", Com.Mapbox.Geojson.FeatureCollection.FromFeatures(singlePointList));
 
 			// Style the icons
 			Color colorMap;
@@ -1439,10 +1440,10 @@ namespace LansaLio.Droid
 						holder.SearchType = PageSearchRowType.Address;
 						RelativeLayout SearchBarLayout = Fragment.View.FindViewById<RelativeLayout>(Resource.Id.search_bar);
 						Icon iconsearch = Icon.FromName("search:rgb(0,0,0)", Fragment.Resources.DisplayMetrics.Density);
-						holder.EditTextSearch = Fragment.View.FindViewById<EditText>(Resource.Id.editTextSearch);
-						holder.SearchBarIcon = Fragment.View.FindViewById<ImageView>(Resource.Id.searchBarIcon);
-						holder.SearchListView = Fragment.View.FindViewById<ListView>(Resource.Id.listView);
-						holder.bottomBorderListview = Fragment.View.FindViewById<View>(Resource.Id.bottomBorderListview);
+						holder.EditTextSearch = Fragment.View.FindViewById<EditText>(Resource.Id.searchbar_field);
+						holder.SearchBarIcon = Fragment.View.FindViewById<ImageView>(Resource.Id.searchbar_icon);
+						holder.SearchListView = Fragment.View.FindViewById<ListView>(Resource.Id.address_listview);
+						holder.bottomBorderListview = Fragment.View.FindViewById<View>(Resource.Id.bottom_border_address_listview);
 
 						holder.PageHeaderText = item.PageHeader;
 						// The header label is remembered so the next empty section header can drop
@@ -1803,7 +1804,7 @@ namespace LansaLio.Droid
 						for (var i = 0; i < item.Row.Actions.Count; i++)
 						{
 							var row = item.Row.Actions[i];
-							View view_inviter = inflater.Inflate(Resource.Layout.item_column_contact, holder.ContactHorizontalLayout, false);
+							View view_inviter = inflater.Inflate(Resource.Layout.row_contact_item_layout, holder.ContactHorizontalLayout, false);
 							RelativeLayout square = (RelativeLayout)view_inviter.FindViewById<RelativeLayout>(Resource.Id.square);
 							RelativeLayout circle = square.FindViewById<RelativeLayout>(Resource.Id.circleColor);
 
@@ -1907,11 +1908,11 @@ namespace LansaLio.Droid
 						{
 							// Material search rows use their own autocomplete field inside the row
 							// instead of the shared search bar.
-							holder.WizardRowLayout = view.FindViewById<RelativeLayout>(Resource.Id.wizard_search_bar);
-							holder.AutoCompleteTextView = view.FindViewById<AutoCompleteTextView>(Resource.Id.editTextSearchWizard);
+							holder.WizardRowLayout = view.FindViewById<RelativeLayout>(Resource.Id.wizard_search_row_container);
+							holder.AutoCompleteTextView = view.FindViewById<AutoCompleteTextView>(Resource.Id.search_field_wizard);
 
 							holder.TextView1 = view.FindViewById<TextView>(Resource.Id.searchLabel);
-							holder.WizardSearchListView = view.FindViewById<ListView>(Resource.Id.listViewWizard);
+							holder.WizardSearchListView = view.FindViewById<ListView>(Resource.Id.wizard_listview);
 							holder.clearImageView = view.FindViewById<ImageView>(Resource.Id.clearImage);
 
 							Icon iconsearch = Icon.FromName("app.fa-search:rgb(140,140,140)", Fragment.Resources.DisplayMetrics.Density);
@@ -2061,11 +2062,11 @@ namespace LansaLio.Droid
 							holder.FieldSearch.SetHintTextColor(Android.Graphics.Color.ParseColor(Icon.RGBStringToHex(LansaLio.Shared.AppConfig.COLOR_PLACEHOLDER)));
 							holder.FieldSearch.SetTextColor(Android.Graphics.Color.ParseColor(Icon.RGBStringToHex(LansaLio.Shared.AppConfig.COLOR_TEXT)));
 
-							holder.SearchRowLayout = view.FindViewById<RelativeLayout>(Resource.Id.search_bar_row_layout);
+							holder.SearchRowLayout = view.FindViewById<RelativeLayout>(Resource.Id.search_row_container);
 							holder.SearchBarLayout = view.FindViewById<RelativeLayout>(Resource.Id.search_bar);
-							holder.EditTextSearch = view.FindViewById<EditText>(Resource.Id.editTextSearch);
-							holder.SearchBarIcon = view.FindViewById<ImageView>(Resource.Id.searchBarIcon);
-							holder.SearchListView = view.FindViewById<ListView>(Resource.Id.listView);
+							holder.EditTextSearch = view.FindViewById<EditText>(Resource.Id.searchbar_field);
+							holder.SearchBarIcon = view.FindViewById<ImageView>(Resource.Id.searchbar_icon);
+							holder.SearchListView = view.FindViewById<ListView>(Resource.Id.address_listview);
 							holder.SearchRowLayout.Visibility = ViewStates.Visible;
 							holder.SetIconAsync(Activity, icon, holder.SearchBarIcon);
 
@@ -2093,7 +2094,7 @@ namespace LansaLio.Droid
 
 							// The root background is made transparent so the background image
 							// shows behind the search field.
-							Fragment.View.FindViewById<LinearLayout>(Resource.Id.root).SetBackgroundColor(Android.Graphics.Color.Transparent);
+							Fragment.View.FindViewById<LinearLayout>(Resource.Id.rootLayout).SetBackgroundColor(Android.Graphics.Color.Transparent);
 							showPushNotificationPermission();
 							break;
 						}
@@ -2418,10 +2419,10 @@ namespace LansaLio.Droid
 						};
 	
 						//photoContainer
-						holder.ImageCountContainer = view.FindViewById<LinearLayout>(Resource.Id.photo_container);
-						holder.StackLayout = view.FindViewById<LinearLayout>(Resource.Id.stackView);
-						holder.ImagePreview = view.FindViewById<ImageView>(Resource.Id.image_preview);
-						holder.AddPhotoContainer = view.FindViewById<LinearLayout>(Resource.Id.addPhotoCount);
+						holder.ImageCountContainer = view.FindViewById<LinearLayout>(Resource.Id.photos_count_container);
+						holder.StackLayout = view.FindViewById<LinearLayout>(Resource.Id.stack_layout);
+						holder.ImagePreview = view.FindViewById<ImageView>(Resource.Id.previewImage);
+						holder.AddPhotoContainer = view.FindViewById<LinearLayout>(Resource.Id.add_photo_container);
 
 						if (Utility.selectedImages.ContainsKey(item.Row.Field))
 						{
@@ -2712,24 +2713,24 @@ namespace LansaLio.Droid
 			holder.ProgressBar = view.FindViewById<ProgressBar>(Resource.Id.progress);
 			holder.TextView1 = view.FindViewById<TextView>(Android.Resource.Id.Text1);
 			holder.TextView2 = view.FindViewById<TextView>(Android.Resource.Id.Text2);
-			holder.MultiLineCountTextView = view.FindViewById<TextView>(Resource.Id.multiline_max_length);
-			holder.CheckboxLabel = view.FindViewById<TextView>(Resource.Id.labelCheckbox);
+			holder.MultiLineCountTextView = view.FindViewById<TextView>(Resource.Id.multiLineCount);
+			holder.CheckboxLabel = view.FindViewById<TextView>(Resource.Id.checkbox_label);
 			holder.Button1 = view.FindViewById<Button>(Android.Resource.Id.Button1);
 			holder.Button2 = view.FindViewById<Button>(Android.Resource.Id.Button2);
 			holder.CheckBox = view.FindViewById<CheckBox>(Android.Resource.Id.Checkbox);
 			holder.RadioButton = view.FindViewById<RadioButton>(Resource.Id.radio);
 			holder.RadioLabel = view.FindViewById<TextView>(Resource.Id.radioLabel);
-			holder.SeparatorContainer = view.FindViewById<LinearLayout>(Resource.Id.separator_container);
+			holder.SeparatorContainer = view.FindViewById<LinearLayout>(Resource.Id.separatorContainer);
 			holder.topBorder = view.FindViewById<View>(Resource.Id.topBorder);
 			holder.bottomBorder = view.FindViewById<View>(Resource.Id.bottomBorder);
-			holder.clickSelect = view.FindViewById<LinearLayout>(Resource.Id.clickSelect);
-			holder.IconSearch = view.FindViewById<ImageView>(Resource.Id.searchIcon);
-			holder.FieldSearch = view.FindViewById<EditText>(Resource.Id.searchField);
+			holder.clickSelect = view.FindViewById<LinearLayout>(Resource.Id.click_select);
+			holder.IconSearch = view.FindViewById<ImageView>(Resource.Id.search_icon);
+			holder.FieldSearch = view.FindViewById<EditText>(Resource.Id.search_field);
 
 			holder.roundedBackgroundImageCard = view.FindViewById<RelativeLayout>(Resource.Id.roundedBackgroundImageCard);
 
-			holder.ContainerHeadingRow = view.FindViewById<LinearLayout>(Resource.Id.containerHeadingRow);
-			holder.PageHeaderRowContainer = view.FindViewById<LinearLayout>(Resource.Id.pageHeaderRowContainer);
+			holder.ContainerHeadingRow = view.FindViewById<LinearLayout>(Resource.Id.container_heading);
+			holder.PageHeaderRowContainer = view.FindViewById<LinearLayout>(Resource.Id.page_header_container);
 
 			holder.ContactHorizontalLayout = view.FindViewById<LinearLayout>(Resource.Id.squareRow);
 
@@ -2737,9 +2738,9 @@ namespace LansaLio.Droid
 			holder.NoWifiDesc = view.FindViewById<TextView>(Resource.Id.wifi_desc);
 			holder.TryAgain = view.FindViewById<Button>(Resource.Id.wifi_button);
 
-			holder.RequestLayout = view.FindViewById<LinearLayout>(Resource.Id.requestLayout);
+			holder.RequestLayout = view.FindViewById<LinearLayout>(Resource.Id.requestContainer);
 
-			holder.carImage = view.FindViewById<ImageView>(Resource.Id.image_car);
+			holder.carImage = view.FindViewById<ImageView>(Resource.Id.carIcon);
 
 			// With live update, every change the user makes sends the page action again, but only
 			// while the device is online.
@@ -2849,7 +2850,7 @@ namespace LansaLio.Droid
 						TextView resultLabel = view.FindViewById<TextView>(Resource.Id.resultmapLabel);
 						RelativeLayout navigation = view.FindViewById<RelativeLayout>(Resource.Id.resultmapLayout);
 						ImageView navigationImage = view.FindViewById<ImageView>(Resource.Id.resultIcon);
-						holder.carImage = view.FindViewById<ImageView>(Resource.Id.image_car);
+						holder.carImage = view.FindViewById<ImageView>(Resource.Id.carIcon);
 
 						if (hasAddress)
 						{
@@ -3135,7 +3136,7 @@ namespace LansaLio.Droid
 								foreach (LansaLio.Shared.Request request_col in item.Row.requests)
 								{
 
-									View headerTable = inflaterRequestLayout.Inflate(Resource.Layout.widget_request_item, requestLayout, false);
+									View headerTable = inflaterRequestLayout.Inflate(Resource.Layout.row_request_item, requestLayout, false);
 									//Title
 
 									TextView requestTitle = headerTable.FindViewById<TextView>(Android.Resource.Id.Text1);

@@ -14,6 +14,7 @@ using Android.App;
 using Android.Content;
 using Android.Widget;
 using LansaLio.Shared;
+using LansaLio.TextUtils;
 using System.Collections.Generic;
 using System.IO;
 using ModernHttpClient;

@@ -35,26 +35,26 @@ namespace LansaLio.Droid
         public static PageRowViewType Button = new PageRowViewType(7, Resource.Layout.row_button);
         public static PageRowViewType InputText = new PageRowViewType(8, Resource.Layout.row_input_text);
         public static PageRowViewType InputEmail = new PageRowViewType(9, Resource.Layout.row_input_email);
-		public static PageRowViewType InputMulti = new PageRowViewType(10, Resource.Layout.row_input_multi);
-        public static PageRowViewType InputPass = new PageRowViewType(11, Resource.Layout.row_input_pass);
+		public static PageRowViewType InputMulti = new PageRowViewType(10, Resource.Layout.row_input_multiline);
+        public static PageRowViewType InputPass = new PageRowViewType(11, Resource.Layout.row_input_password);
 		public static PageRowViewType InputTel = new PageRowViewType(12, Resource.Layout.row_input_tel);
-        public static PageRowViewType InputNum = new PageRowViewType(13, Resource.Layout.row_input_num);
+        public static PageRowViewType InputNum = new PageRowViewType(13, Resource.Layout.row_input_number);
         public static PageRowViewType ClickToEdit = new PageRowViewType(14, Resource.Layout.row_click_to_edit);
         public static PageRowViewType InputLocation = new PageRowViewType(15, Resource.Layout.row_input_location);
 		public static PageRowViewType InputPhoto = new PageRowViewType(16, Resource.Layout.row_input_photo);
 		public static PageRowViewType InputCheckbox = new PageRowViewType(17, Resource.Layout.row_input_checkbox);
-        public static PageRowViewType QuantStepper = new PageRowViewType(18, Resource.Layout.row_input_quant_stepper);
+        public static PageRowViewType QuantStepper = new PageRowViewType(18, Resource.Layout.row_input_stepper);
         public static PageRowViewType Image = new PageRowViewType(19, Resource.Layout.row_image);
         public static PageRowViewType Map = new PageRowViewType(20, Resource.Layout.row_map);
 		public static PageRowViewType MapResult = new PageRowViewType(21, Resource.Layout.row_map_result);
 		public static PageRowViewType HiddenText = new PageRowViewType(22, Resource.Layout.row_hidden_text);
-        public static PageRowViewType MapFullScreen = new PageRowViewType(23, Resource.Layout.map_activity);
+        public static PageRowViewType MapFullScreen = new PageRowViewType(23, Resource.Layout.full_screen_map);
         public static PageRowViewType Option = new PageRowViewType(24, Resource.Layout.row_input_options);
-        public static PageRowViewType RichContent = new PageRowViewType(25, Resource.Layout.row_rich_content);
-        public static PageRowViewType ContactAction = new PageRowViewType(26, Resource.Layout.row_contact_action);
+        public static PageRowViewType RichContent = new PageRowViewType(25, Resource.Layout.row_rich);
+        public static PageRowViewType ContactAction = new PageRowViewType(26, Resource.Layout.row_contact);
         public static PageRowViewType Wifi = new PageRowViewType(27, Resource.Layout.row_wifi);
         //Added for api 2.2
-        public static PageRowViewType RequestContent = new PageRowViewType(25, Resource.Layout.row_request_content);
+        public static PageRowViewType RequestContent = new PageRowViewType(25, Resource.Layout.row_request);
         /// <summary>
         /// Reports 23 while indexes run up to 27, so rows from MapFullScreen onward lie outside
         /// this count; change it together with the indexes above.

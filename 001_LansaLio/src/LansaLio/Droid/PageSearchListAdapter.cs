@@ -8,20 +8,22 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.Graphics;
+using LansaLio.Shared;
 
-namespace Lansalio.Droid
+namespace LansaLio.Droid
 {
 	public class PageSearchListAdapter : ArrayAdapter, IFilterable
 
 	{
 		Activity activity;
 		Filter filter;
-		string search_type;
+		PageSearchRowType search_type;
 		string page_set;
 		string _term;
-		List<Lansalio.App.PageSearch.SearchResult> pages = new List<Lansalio.App.PageSearch.SearchResult>();
+		List<PageSearch.SearchResult> pages = new List<PageSearch.SearchResult>();
+		List<GeocodedResult> addresses;
 
-		public PageSearchListAdapter(Activity activity, string search_type, string page_set) : base(activity, Android.Resource.Layout.SimpleDropDownItem1Line)
+		public PageSearchListAdapter(Activity activity, PageSearchRowType search_type, string page_set) : base(activity, Android.Resource.Layout.SimpleDropDownItem1Line)
 		{
 			this.activity = activity;
 			this.search_type = search_type;
@@ -47,12 +49,21 @@ namespace Lansalio.Droid
 		{
 			// Runs on every Term assignment; a null result leaves the previous suggestions in
 			// place.
-			var results = await Lansalio.App.PageSearch.SuggestAsync(_term, search_type, page_set, Lansalio.App.Config.Instance, false);
+			// Address searches suggest geocoded addresses, shown by their formatted address.
+			List<GeocodedResult> found = null;
+			if (search_type == PageSearchRowType.Address) {
+				var response = string.IsNullOrEmpty (_term) ? null : await new Geocoder (Config.Instance).GeocodeAsync (_term);
+				found = response?.results ?? new List<GeocodedResult> ();
+			}
+			var results = found != null
+				? found.ConvertAll (a => new PageSearch.SearchResult { title = a.formatted_address })
+				: await PageSearch.SuggestAsync(_term, search_type, page_set, Config.Instance, false);
 			if (results != null) {
 				// The list is swapped and the view notified on the UI thread, so Count and GetView
 				// never see it change mid-layout.
 				activity.RunOnUiThread (() => {
 					pages = results;
+					addresses = found;
 					this.NotifyDataSetChanged ();
 				});
 			}
@@ -67,6 +78,14 @@ namespace Lansalio.Droid
 		public override Java.Lang.Object GetItem (int position) { return pages[position].title; }
 
 		public string GetId (int position) { return pages[position].id; }
+
+		/// <summary>
+		/// The address suggested at position, or null when the list holds no addresses there.
+		/// </summary>
+		public GeocodedResult GetGeocodedResult (int position)
+		{
+			return addresses != null && position >= 0 && position < addresses.Count ? addresses[position] : null;
+		}
 
 		public override View GetView (int position, View convertView, ViewGroup parent)
 		{

@@ -1,9 +1,8 @@
 using System;
 using LansaLio.Droid;
-using Android.Support.V7.App;
+using AndroidX.AppCompat.App;
 using Android.OS;
 using Android.Views;
-using Android.Support.V7.Widget;
 using Com.Stripe.Android.View;
 using Android.Widget;
 using Com.Stripe.Android.Model;
@@ -11,8 +10,7 @@ using Android.Util;
 using Com.Stripe.Android;
 using Android.Content;
 using System.Net.Mail;
-using Android.Support.Design.Widget;
-using static Android.Support.Design.Widget.Snackbar;
+using Google.Android.Material.TextField;
 using LansaLio.Shared;
 
 namespace LansaLio.Droid
@@ -43,11 +41,11 @@ namespace LansaLio.Droid
 
 			mContext = this;
 
-			var toolbar = FindViewById<Android.Support.V7.Widget.Toolbar>(Resource.Id.toolbar);
+			var toolbar = FindViewById<AndroidX.AppCompat.Widget.Toolbar>(Resource.Id.toolbar1);
 			toolbar.Visibility = ViewStates.Visible;
 			SetSupportActionBar(toolbar);
 			SupportActionBar?.SetHomeAsUpIndicator(Resource.Drawable.ic_arrow_back);
-			SupportActionBar?.SetIcon(Resource.Mipmap.ic_launcher);
+			SupportActionBar?.SetIcon(Resource.Mipmap.icon);
 			SupportActionBar.SetHomeActionContentDescription("Payment");
 
 			mCardInputWidget = FindViewById<CardMultilineWidget>(Resource.Id.card_input_widget);

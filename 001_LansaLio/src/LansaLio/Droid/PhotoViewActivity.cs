@@ -29,7 +29,7 @@ namespace LansaLio.Droid
         protected override void OnCreate(Android.OS.Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            SetContentView(Resource.Layout.photo_view_activity);
+            SetContentView(Resource.Layout.activity_photo_view);
             var fieldId = Intent.GetStringExtra("field");
             // The field extra must name a key set up by InitializeImages, or the lookup throws
             // KeyNotFoundException. The list is shared, so removals here change
@@ -38,7 +38,7 @@ namespace LansaLio.Droid
             ToolBar = FindViewById<AndroidX.AppCompat.Widget.Toolbar>(Resource.Id.image_preview_toolbar);
             ToolbarTitle = FindViewById<TextView>(Resource.Id.image_preview_toolbar_title);
             recyclerView = FindViewById<RecyclerView>(Resource.Id.list);
-            noPhotoLabel = FindViewById<TextView>(Resource.Id.noPhotoLabel);
+            noPhotoLabel = FindViewById<TextView>(Resource.Id.noPhoto);
 
             mAdapter = new ImagePreviewAdapter(imagesSelected);
             recyclerView.SetLayoutManager(new LinearLayoutManager(this));

@@ -547,8 +547,8 @@ namespace LansaLio.Droid {
         }
 
         public void SetupActionBar(INavigation navigation) {
-            ToolBar = FindViewById<Toolbar>(Resource.Id.toolbar);
-            ToolbarTitle = FindViewById<TextView>(Resource.Id.toolbar_title);
+            ToolBar = FindViewById<Toolbar>(Resource.Id.toolbar1);
+            ToolbarTitle = FindViewById<TextView>(Resource.Id.toolbarTitle);
 
             if (ToolBar != null) {
                 ToolBar.Visibility = ViewStates.Visible;

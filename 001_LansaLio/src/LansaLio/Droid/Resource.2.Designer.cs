@@ -1995,6 +1995,41 @@ namespace LansaLio.Droid {
             // aapt resource value: 0x7f080296
             public const int zero_corner_chip = 2131231382;
             
+            public const int PageContainer = 2131231383;
+            public const int cantFindBtn = 2131231384;
+            public const int card_input_widget = 2131231385;
+            public const int circleColor = 2131231386;
+            public const int circlecolor = 2131231387;
+            public const int clearImage = 2131231388;
+            public const int contentSection = 2131231389;
+            public const int dateSubTitle = 2131231390;
+            public const int dateTitle = 2131231391;
+            public const int dialog_title_cancel = 2131231392;
+            public const int dialog_title_container = 2131231393;
+            public const int dialog_title_text = 2131231394;
+            public const int email = 2131231395;
+            public const int email_container = 2131231396;
+            public const int image2 = 2131231397;
+            public const int imageBg = 2131231398;
+            public const int image_preview_toolbar = 2131231399;
+            public const int image_preview_toolbar_title = 2131231400;
+            public const int label = 2131231401;
+            public const int list = 2131231402;
+            public const int mapFragment = 2131231403;
+            public const int number = 2131231404;
+            public const int numimg = 2131231405;
+            public const int pay_item = 2131231406;
+            public const int progress = 2131231407;
+            public const int resultIcon = 2131231408;
+            public const int resultmapLabel = 2131231409;
+            public const int resultmapLayout = 2131231410;
+            public const int roundedBackgroundImageCard = 2131231411;
+            public const int searchLabel = 2131231412;
+            public const int squareRow = 2131231413;
+            public const int viewmap = 2131231414;
+            public const int wifi_button = 2131231415;
+            public const int wifi_desc = 2131231416;
+            public const int wifi_title = 2131231417;
             static Id() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }

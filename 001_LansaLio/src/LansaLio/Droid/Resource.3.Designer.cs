@@ -3,7 +3,6 @@
 namespace LansaLio.Droid {
 	
 	
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.0.93")]
 	public partial class Resource {
 		
 		public class Interpolator {
@@ -699,6 +698,20 @@ namespace LansaLio.Droid {
 			// aapt resource value: 0x7f0b00d7
 			public const int wizard_popular_searches = 2131427543;
 			
+			public const int ContentUncluttered = 2131427544;
+			public const int Main = 2131427545;
+			public const int RowTextView = 2131427546;
+			public const int activity_payment = 2131427547;
+			public const int layout_map_infowindow = 2131427548;
+			public const int page_widget_card = 2131427549;
+			public const int page_widget_content_row = 2131427550;
+			public const int plansalioV2MainLayout = 2131427551;
+			public const int row_hidden_text = 2131427552;
+			public const int row_input_options = 2131427553;
+			public const int row_wifi = 2131427554;
+			public const int preference_checkbox = 2131427555;
+			public const int preference_header = 2131427556;
+			public const int preference_select = 2131427557;
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}

@@ -313,6 +313,39 @@ namespace LansaLio.Droid {
 			private Animator() {
 			}
 		}
+		
+		public class Color {
+			public const int app_white = 2131034624;
+			public const int borderColor = 2131034625;
+			public const int mapLabel = 2131034626;
+			
+			static Color() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Color() {
+			}
+		}
+		
+		public class Drawable {
+			public const int back = 2131165696;
+			public const int backward = 2131165697;
+			public const int drawer_shadow = 2131165698;
+			public const int drawer_shadow_custom = 2131165699;
+			public const int ic_arrow_back = 2131165700;
+			public const int icon_address = 2131165701;
+			public const int notification = 2131165702;
+			public const int notification_snooze = 2131165703;
+			public const int notification_visible = 2131165704;
+			public const int refresh = 2131165705;
+			
+			static Drawable() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Drawable() {
+			}
+		}
 	}
 }
 #pragma warning restore 1591

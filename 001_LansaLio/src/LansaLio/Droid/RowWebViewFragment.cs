@@ -192,7 +192,7 @@ namespace LansaLio.Droid
                 {
                     Config.PlatformInstance.RemoveKey("ACCESS_TOKEN_COGNITO");
                     Android.Webkit.CookieManager.Instance.RemoveAllCookie();
-                    var intent = new Android.Content.Intent(Activity, typeof(SplashActivity));
+                    var intent = new Android.Content.Intent(Activity, typeof(MainNavActivity));
                     (Activity as RCActivity).StartActivity(intent);
                     (Activity as RCActivity).Finish();
                 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using LansaLio.TextUtils.Android;
 
 namespace LansaLio.Shared
 {

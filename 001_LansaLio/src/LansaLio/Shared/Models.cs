@@ -54,7 +54,7 @@ namespace LansaLio.Shared
             Page page = null;
             try
             {
-                string json = await config.Http.Get(url, page_override: cache_key);
+                string json = await config.Http.Get(url, cache_file: cache_key);
 
                 if (!string.IsNullOrEmpty(json))
                 {
@@ -277,7 +277,7 @@ namespace LansaLio.Shared
             }
         }
 
-        [JsonProperty("sections")]
+        [JsonProperty("sections", ObjectCreationHandling = ObjectCreationHandling.Replace)]
         public List<PageSection> Sections
         {
             get
@@ -398,7 +398,7 @@ namespace LansaLio.Shared
 
             }
 
-            if (submit_opts.Action == PageRowButtonAction.None) {
+            if (submit_opts.Action == PageRowButtonAction.Unknown) {
                 throw new MissingFieldException("Unsupported method");
             }
 

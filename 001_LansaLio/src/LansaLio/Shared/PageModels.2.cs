@@ -70,7 +70,10 @@ namespace LansaLio.Shared
         Options,
 
         [EnumMember(Value = "date")]
-        Date
+        Date,
+
+        [EnumMember(Value = "currency_cad")]
+        CurrencyCad
     }
 
     public enum PageRowWebviewMode
@@ -89,7 +92,10 @@ namespace LansaLio.Shared
         Fullscreen,
 
         [EnumMember(Value = "modal")]
-        Modal
+        Modal,
+
+        [EnumMember(Value = "native")]
+        Native
     }
 
     /// <summary>

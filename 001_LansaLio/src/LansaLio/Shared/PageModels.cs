@@ -5,7 +5,6 @@ using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
 using Newtonsoft.Json.Serialization;
 using System.Threading.Tasks;
-using Naxam.Mapbox.Geometry;
 
 namespace LansaLio.Shared
 {

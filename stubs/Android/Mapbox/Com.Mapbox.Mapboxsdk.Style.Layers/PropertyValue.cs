@@ -1,4 +1,4 @@
-// Stand-in for Com.Mapbox.Mapboxsdk.Style.Layers.PropertyValue of the Mapbox map SDK: the base of 005's paint and layout values.
+// Stand-in for Com.Mapbox.Mapboxsdk.Style.Layers.PropertyValue of the Mapbox map SDK: the base of 005's paint and layout values; a style property's name and value (PropertyFactory makes them).
 namespace Com.Mapbox.Mapboxsdk.Style.Layers
 {
 	public partial class PropertyValue : Java.Lang.Object
@@ -7,5 +7,15 @@ namespace Com.Mapbox.Mapboxsdk.Style.Layers
 			: base(javaReference, transfer)
 		{
 		}
+
+		internal PropertyValue(string name, object value)
+		{
+			Name = name;
+			Value = value;
+		}
+
+		public string Name { get; }
+
+		public object Value { get; }
 	}
 }

@@ -1,7 +1,19 @@
-// Stand-in for Java.Lang.Integer of Mono.Android (a boxed Java int).
+// Stand-in for Java.Lang.Integer of Mono.Android: a boxed int.
 namespace Java.Lang
 {
-	public sealed partial class Integer : Java.Lang.Object
-	{
-	}
+    public sealed partial class Integer : Object
+    {
+        readonly int value;
+
+        public Integer(int value)
+        {
+            this.value = value;
+        }
+
+        public static Class Type => Class.FromType(typeof(int));
+
+        public int IntValue() => value;
+
+        public override string ToString() => value.ToString();
+    }
 }

@@ -10,6 +10,8 @@ namespace Java.Util
             tag = language ?? "";
         }
 
+        public static Locale Us => new Locale("en-US");
+
         public string Language => tag.Split('-', '_')[0];
 
         public override string ToString() => tag.Replace('-', '_');

@@ -3,5 +3,8 @@ namespace Com.Stripe.Android.Exception
 {
 	public abstract partial class StripeException : Java.Lang.Exception
 	{
+		protected StripeException(string message) : base(message)
+		{
+		}
 	}
 }

@@ -1,0 +1,11 @@
+// Stand-in for Android.App.ServiceAttribute of Mono.Android: the manifest entry of a service.
+using System;
+
+namespace Android.App
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ServiceAttribute : Attribute
+    {
+        public bool Exported { get; set; }
+    }
+}

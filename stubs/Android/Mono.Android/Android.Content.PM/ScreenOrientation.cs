@@ -1,0 +1,9 @@
+// Stand-in for Android.Content.PM.ScreenOrientation of Mono.Android.
+namespace Android.Content.PM
+{
+    public enum ScreenOrientation
+    {
+        Unspecified = -1,
+        Portrait = 1
+    }
+}

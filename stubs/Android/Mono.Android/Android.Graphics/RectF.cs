@@ -1,0 +1,26 @@
+// Stand-in for Android.Graphics.RectF of Mono.Android: a rectangle of float edges.
+namespace Android.Graphics
+{
+    public class RectF : Java.Lang.Object
+    {
+        public RectF(float left, float top, float right, float bottom)
+        {
+            Left = left;
+            Top = top;
+            Right = right;
+            Bottom = bottom;
+        }
+
+        public float Left { get; }
+
+        public float Top { get; }
+
+        public float Right { get; }
+
+        public float Bottom { get; }
+
+        public float Width() => Right - Left;
+
+        public float Height() => Bottom - Top;
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for Java.IO.IOException of Mono.Android.
+namespace Java.IO
+{
+    public class IOException : Java.Lang.Exception
+    {
+    }
+}
