@@ -1,9 +1,21 @@
 // Stand-in for ModernHttpClient's NativeMessageHandler: hands every request on to .NET's HttpClientHandler.
 using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace ModernHttpClient
 {
     public class NativeMessageHandler : HttpClientHandler
     {
+        // A request in flight counts as pending work of the UI loop, so the host prints the screen once the answer is shown.
+        protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+        {
+            Android.App.SyncContext.Main.OperationStarted();
+            try {
+                return await base.SendAsync(request, cancellationToken);
+            } finally {
+                Android.App.SyncContext.Main.OperationCompleted();
+            }
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.App.Activity of Mono.Android: a screen whose lifecycle methods the host calls; it records what it starts and its result.
+// Stand-in for Android.App.Activity of Mono.Android: a screen whose lifecycle ActivityThread runs; it records what it starts and its result.
 using System;
 using System.Linq;
 using System.Threading;
@@ -47,7 +47,11 @@ namespace Android.App
 
         public ActionBar ActionBar => null;
 
-        public void Finish() => IsFinishing = true;
+        public void Finish()
+        {
+            IsFinishing = true;
+            ActivityThread.Finish(this);
+        }
 
         public void SetResult(Result resultCode, Intent data)
         {
@@ -81,6 +85,50 @@ namespace Android.App
             }
             (ui ?? new SynchronizationContext()).Post(_ => OnRequestPermissionsResult(requestCode, permissions, results), null);
         }
+
+        // The lifecycle ActivityThread runs, as Android's performCreate, performResume, ... do (state 1 created, 2 started, 3 resumed).
+        internal Activity Caller;
+        internal int RequestCode;
+        int state;
+
+        internal void PerformCreate()
+        {
+            OnCreate(null);
+            OnStart();
+            OnPostCreate(null);
+            state = 3;
+            OnResume();
+        }
+
+        internal void PerformRestart()
+        {
+            OnStart();
+            state = 3;
+            OnResume();
+        }
+
+        internal void PerformPause()
+        {
+            if (state == 3) {
+                state = 2;
+                OnPause();
+            }
+        }
+
+        internal void PerformStop(bool destroy = false)
+        {
+            PerformPause();
+            if (state == 2) {
+                state = 1;
+                OnStop();
+            }
+            if (destroy && state == 1) {
+                state = 0;
+                OnDestroy();
+            }
+        }
+
+        internal void PerformResult(int requestCode, Result resultCode, Intent data) => OnActivityResult(requestCode, resultCode, data);
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
 

@@ -13,7 +13,7 @@ namespace Android.App
 
         public static Context Context => instance ??= new Application();
 
-        /// <summary>Activities and services the app started, in order, with the request code (-1 when no result is wanted).</summary>
+        /// <summary>Activities and services the app started, in order, with the request code (-1 when no result is wanted); an activity of the app's own starts on the UI loop.</summary>
         public static readonly List<(Context From, Intent Intent, int RequestCode)> Started = new List<(Context, Intent, int)>();
 
         /// <summary>Permissions the user allowed when the app asked.</summary>
@@ -24,6 +24,7 @@ namespace Android.App
             lock (Started) {
                 Started.Add((from, intent, requestCode));
             }
+            ActivityThread.Start(from, intent, requestCode);
         }
 
         static string appDir;

@@ -120,7 +120,7 @@ namespace Android.Views
             return field == null ? 0 : (int)field.GetValue(null);
         }
 
-        static string Text(Context context, string value) =>
+        internal static string Text(Context context, string value) =>
             value != null && value.StartsWith("@string/") ? context.Resources.GetString(ResourceId("String", value)) : value;
 
         // A colour, or a drawable file whose root is a <shape> (a GradientDrawable); other drawables are not loaded.
