@@ -111,6 +111,7 @@ namespace LansaLio.Server
                 }
                 page["id"] ??= name;
                 page["page_name"] ??= name;
+                page["page_type"] ??= "";
                 if (args != null)
                     page["data"] = args.DeepClone();
                 var sections = page["sections"].AsArray();
