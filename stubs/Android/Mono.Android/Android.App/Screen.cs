@@ -116,7 +116,7 @@ namespace Android.App
             return false;
         }
 
-        /// <summary>Types into the field with that hint, or the first field after a text showing that label, as a keyboard does.</summary>
+        /// <summary>Types into the field with that hint, or the first field after a text showing that label, one key at a time as a keyboard does.</summary>
         public static bool Type(string field, string text)
         {
             var views = Touchable().ToList();
@@ -128,7 +128,9 @@ namespace Android.App
             }
             edit.RequestFocus();
             edit.Text = "";
-            edit.Append(text);
+            foreach (var key in text) {
+                edit.Append(key.ToString());
+            }
             return true;
         }
 
