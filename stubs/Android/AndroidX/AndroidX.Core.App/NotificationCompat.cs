@@ -63,7 +63,7 @@ namespace AndroidX.Core.App
 
             public Notification Build()
             {
-                var n = new Notification { ContentIntent = ContentIntent };
+                var n = new Notification { ContentIntent = ContentIntent, Actions = Actions.ConvertAll(a => new Notification.Action(a.Icon, a.Title, a.ActionIntent)).ToArray() };
                 n.Extras.PutString(Notification.ExtraTitle, ContentTitle);
                 n.Extras.PutString(Notification.ExtraText, ContentText);
                 if (NotificationStyle is BigTextStyle big) n.Extras.PutString(ExtraBigText, big.Text);

@@ -23,7 +23,11 @@ namespace AndroidX.Core.App
             return this;
         }
 
-        // Opening it starts the last intent, the top of the stack.
-        public PendingIntent GetPendingIntent(int requestCode, int flags) => PendingIntent.GetActivity(context, requestCode, intents[^1], (PendingIntentFlags)flags);
+        // Opening it starts the last intent, the top of the stack, in a task of its own: the first intent clears the task.
+        public PendingIntent GetPendingIntent(int requestCode, int flags)
+        {
+            intents[0].AddFlags(ActivityFlags.NewTask | ActivityFlags.ClearTask);
+            return PendingIntent.GetActivity(context, requestCode, intents[^1], (PendingIntentFlags)flags);
+        }
     }
 }

@@ -71,11 +71,11 @@ namespace Android.App
             }
         }
 
-        /// <summary>The user allows what the manifest declares and refuses the rest; the answer comes back later through the UI loop.</summary>
+        /// <summary>The user allows what the manifest declares, unless told to refuse it (Application.Refused), and refuses the rest; the answer comes back later through the UI loop.</summary>
         public void RequestPermissions(string[] permissions, int requestCode)
         {
             var declared = Application.Manifest?.Elements("uses-permission").Select(e => (string)e.Attribute(Application.Ns + "name")).ToList();
-            var results = permissions.Select(p => declared != null && declared.Contains(p) ? Permission.Granted : Permission.Denied).ToArray();
+            var results = permissions.Select(p => declared != null && declared.Contains(p) && !Application.Refused.Contains(p) ? Permission.Granted : Permission.Denied).ToArray();
             lock (Application.Granted) {
                 for (int i = 0; i < permissions.Length; i++) {
                     if (results[i] == Permission.Granted) {

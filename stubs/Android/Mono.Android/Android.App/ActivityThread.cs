@@ -1,4 +1,4 @@
-// Stand-in for android.app.ActivityThread of Android: starts the activities an intent names (or whose intent filter matches it) on the UI loop and keeps the task's activity stack, running each one's lifecycle as Android does.
+// Stand-in for android.app.ActivityThread of Android: starts the activities an intent names (or whose intent filter matches it) on the UI loop, and the intent services it names and keeps the task's activity stack, running each one's lifecycle as Android does.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,6 +17,9 @@ namespace Android.App
 
         public static Activity Top => stack.LastOrDefault();
 
+        /// <summary>The app's package (assembly) the launcher started.</summary>
+        internal static Assembly Package => package;
+
         /// <summary>What the launcher does on a tap of the app's icon: starts the activity marked MainLauncher in a new task.</summary>
         public static void Launch(Assembly app)
         {
@@ -25,12 +28,14 @@ namespace Android.App
             Application.Start(Application.Context, new Intent(Application.Context, main).SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearTask), -1);
         }
 
-        /// <summary>An activity of the app that the intent names or whose filter takes it starts on the UI loop; others (browser, mail, camera, services) stay recorded only.</summary>
+        /// <summary>An activity of the app that the intent names or whose filter takes it starts on the UI loop, an intent service it names handles it; others (browser, mail, camera, services) stay recorded only.</summary>
         internal static void Start(Context from, Intent intent, int requestCode)
         {
             var type = intent.Component ?? Resolve(intent);
             if (type != null && typeof(Activity).IsAssignableFrom(type)) {
                 SyncContext.Main.Post(_ => Create(from as Activity, intent, type, requestCode), null);
+            } else if (type != null && typeof(IntentService).IsAssignableFrom(type)) {
+                ((IntentService)Activator.CreateInstance(type)).Start(intent);
             }
         }
 

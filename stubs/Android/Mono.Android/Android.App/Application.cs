@@ -19,6 +19,9 @@ namespace Android.App
         /// <summary>Permissions the user allowed when the app asked.</summary>
         public static readonly HashSet<string> Granted = new HashSet<string>();
 
+        /// <summary>Permissions the user refuses when the app asks (a test sets them).</summary>
+        public static readonly HashSet<string> Refused = new HashSet<string>();
+
         internal static void Start(Context from, Intent intent, int requestCode)
         {
             lock (Started) {

@@ -1,4 +1,5 @@
-// Stand-in for Android.App.IntentService of Mono.Android: a service that handles each intent it is started with.
+// Stand-in for Android.App.IntentService of Mono.Android: a service that handles each intent it is started with, off the UI thread.
+using System.Threading.Tasks;
 using Android.Content;
 
 namespace Android.App
@@ -10,5 +11,18 @@ namespace Android.App
         }
 
         protected abstract void OnHandleIntent(Intent intent);
+
+        /// <summary>StartService: the intent is handled on a worker thread; the UI loop counts it as pending work until it ends.</summary>
+        internal void Start(Intent intent)
+        {
+            SyncContext.Main.OperationStarted();
+            Task.Run(() => {
+                try {
+                    OnHandleIntent(intent);
+                } finally {
+                    SyncContext.Main.OperationCompleted();
+                }
+            });
+        }
     }
 }

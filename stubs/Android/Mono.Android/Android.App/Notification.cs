@@ -1,4 +1,4 @@
-// Stand-in for Android.App.Notification of Mono.Android: what a built notification shows and opens.
+// Stand-in for Android.App.Notification of Mono.Android: what a built notification shows and opens, and its action buttons.
 using Android.OS;
 
 namespace Android.App
@@ -12,5 +12,24 @@ namespace Android.App
         public Bundle Extras { get; set; } = new Bundle();
 
         public PendingIntent ContentIntent { get; set; }
+
+        public Action[] Actions { get; set; }
+
+        /// <summary>A button of the notification: its icon, text and what it opens.</summary>
+        public class Action : Java.Lang.Object
+        {
+            public Action(int icon, string title, PendingIntent intent)
+            {
+                Icon = icon;
+                Title = title;
+                ActionIntent = intent;
+            }
+
+            public int Icon { get; }
+
+            public string Title { get; }
+
+            public PendingIntent ActionIntent { get; }
+        }
     }
 }

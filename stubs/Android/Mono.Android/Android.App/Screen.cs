@@ -67,9 +67,9 @@ namespace Android.App
                 Buttons(alert).Select(b => "    [" + b.Text + "]").Concat((alert?.Items ?? new string[0]).Select(i => "    - " + i))
                     .Concat(Lines(alert?.View).Select(l => "  " + l)).ToList().ForEach(l => out_.AppendLine(l));
             }
-            var tray = (NotificationManager)Application.Context.GetSystemService(Context.NotificationService);
-            lock (tray.Active) {
-                tray.Active.Values.Select(n => "  notification: " + n.Extras.GetString(Notification.ExtraTitle) + " | " + n.Extras.GetString(Notification.ExtraText)).ToList().ForEach(l => out_.AppendLine(l));
+            lock (Tray.Active) {
+                Tray.Active.Values.SelectMany(n => new[] { "  notification: " + n.Extras.GetString(Notification.ExtraTitle) + " | " + n.Extras.GetString(Notification.ExtraText) }
+                    .Concat((n.Actions ?? new Notification.Action[0]).Select(a => "    [" + a.Title + "]"))).ToList().ForEach(l => out_.AppendLine(l));
             }
             lock (Toast.Shown) {
                 Toast.Shown.Skip(toastsSeen).ToList().ForEach(t => out_.AppendLine("  toast: " + t.Text));
@@ -77,6 +77,8 @@ namespace Android.App
             }
             return out_.ToString();
         }
+
+        static NotificationManager Tray => (NotificationManager)Application.Context.GetSystemService(Context.NotificationService);
 
         static IEnumerable<Button> Buttons(AlertDialog alert) =>
             alert == null ? Enumerable.Empty<Button>() : new[] { DialogButtonType.Positive, DialogButtonType.Negative, DialogButtonType.Neutral }
@@ -93,7 +95,7 @@ namespace Android.App
             return shown.Any(s => exact ? string.Equals(s.Trim(), text, StringComparison.OrdinalIgnoreCase) : s.Contains(text, StringComparison.OrdinalIgnoreCase));
         }
 
-        /// <summary>Taps the view showing the text (exactly, else containing it), or a dialog's item: the touch goes up to the first clickable view, as Android's dispatch does; a list row is an item click.</summary>
+        /// <summary>Taps the view showing the text (exactly, else containing it), or a dialog's item: the touch goes up to the first clickable view, as Android's dispatch does; a list row is an item click. Else an action button of a notification in the tray.</summary>
         public static bool Tap(string text)
         {
             foreach (var dialog in Dialogs().OfType<AlertDialog>()) {
@@ -113,7 +115,12 @@ namespace Android.App
                     return list.PerformItemClick(v, position, position);
                 }
             }
-            return false;
+            Notification.Action action;
+            lock (Tray.Active) {
+                action = Tray.Active.Values.SelectMany(n => n.Actions ?? new Notification.Action[0]).FirstOrDefault(a => string.Equals(a.Title, text, StringComparison.OrdinalIgnoreCase));
+            }
+            action?.ActionIntent.Send();
+            return action != null;
         }
 
         /// <summary>Types into the field with that hint, or the first field after a text showing that label, as a keyboard does.</summary>

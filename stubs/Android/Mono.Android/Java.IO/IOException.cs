@@ -3,5 +3,8 @@ namespace Java.IO
 {
     public class IOException : Java.Lang.Exception
     {
+        public IOException() { }
+
+        public IOException(string message) : base(message) { }
     }
 }
