@@ -1,6 +1,8 @@
 // Stand-in for Com.Mapbox.Geojson.Feature of the GeoJSON binding; FeatureInvoker (004) implements its Java getters.
-// There is no JVM: the factory gives an invoker with no Java peer so that the app can go on building its features.
+// There is no JVM: the factory gives an invoker with no Java peer so that the app can go on building its features; it keeps their string properties for the map stand-in.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 
 namespace Com.Mapbox.Geojson
@@ -27,6 +29,10 @@ namespace Com.Mapbox.Geojson
 		public static Feature FromGeometry(IGeometry geometry) => new FeatureInvoker(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
 
 		[Register("addStringProperty", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
-		public void AddStringProperty(string key, string value) { }
+		public void AddStringProperty(string key, string value) => strings[key] = value;
+
+		readonly Dictionary<string, string> strings = new Dictionary<string, string>();
+
+		public override string ToString() => string.Join(", ", strings.Select(p => p.Key + "=" + p.Value));
 	}
 }

@@ -1,7 +1,8 @@
 // Stand-in for Com.Mapbox.Geojson.FeatureCollection of the GeoJSON binding; FeatureCollectionInvoker (004) implements its Java getters.
-// There is no JVM: the factory gives an invoker with no Java peer so that the app can go on building its map source.
+// There is no JVM: the factory gives an invoker with no Java peer so that the app can go on building its map source; it keeps the features it was given.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 
 namespace Com.Mapbox.Geojson
@@ -21,6 +22,10 @@ namespace Com.Mapbox.Geojson
 		public abstract string Type();
 
 		[Register("fromFeatures", "(Ljava/util/List;)Lcom/mapbox/geojson/FeatureCollection;", "")]
-		public static FeatureCollection FromFeatures(IList<Feature> features) => new FeatureCollectionInvoker(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+		public static FeatureCollection FromFeatures(IList<Feature> features) => new FeatureCollectionInvoker(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { features = features.ToList() };
+
+		List<Feature> features;
+
+		public override string ToString() => string.Join("; ", features);
 	}
 }

@@ -76,14 +76,17 @@ namespace Android.App
         {
             var declared = Application.Manifest?.Elements("uses-permission").Select(e => (string)e.Attribute(Application.Ns + "name")).ToList();
             var results = permissions.Select(p => declared != null && declared.Contains(p) ? Permission.Granted : Permission.Denied).ToArray();
-            lock (Application.Granted) {
-                for (int i = 0; i < permissions.Length; i++) {
-                    if (results[i] == Permission.Granted) {
-                        Application.Granted.Add(permissions[i]);
+            // Granted when the user answers, as on a device: until then the app still reads denied.
+            (ui ?? new SynchronizationContext()).Post(_ => {
+                lock (Application.Granted) {
+                    for (int i = 0; i < permissions.Length; i++) {
+                        if (results[i] == Permission.Granted) {
+                            Application.Granted.Add(permissions[i]);
+                        }
                     }
                 }
-            }
-            (ui ?? new SynchronizationContext()).Post(_ => OnRequestPermissionsResult(requestCode, permissions, results), null);
+                OnRequestPermissionsResult(requestCode, permissions, results);
+            }, null);
         }
 
         // The lifecycle ActivityThread runs, as Android's performCreate, performResume, ... do (state 1 created, 2 started, 3 resumed).

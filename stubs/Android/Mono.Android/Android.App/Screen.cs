@@ -1,12 +1,17 @@
 // Stand-in for the device's display, touch screen, keyboard and back key (Android's part, no API): prints what the top activity and its open dialogs show, and taps, types or goes back as a user does. Call it on the UI thread.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
+using Com.Mapbox.Mapboxsdk.Camera;
+using Com.Mapbox.Mapboxsdk.Geometry;
+using Com.Mapbox.Mapboxsdk.Maps;
+using Com.Mapbox.Mapboxsdk.Style.Layers;
 
 namespace Android.App
 {
@@ -21,10 +26,11 @@ namespace Android.App
             }
         }
 
-        /// <summary>The visible views of a tree, in drawing order.</summary>
+        /// <summary>The visible views of a tree, in drawing order; a field's open drop-down of suggestions just after it.</summary>
         static IEnumerable<View> Visible(View view) =>
             view == null || view.Visibility != ViewStates.Visible ? Enumerable.Empty<View>()
-                : new[] { view }.Concat(Enumerable.Range(0, (view as ViewGroup)?.ChildCount ?? 0).SelectMany(i => Visible(((ViewGroup)view).GetChildAt(i))));
+                : new[] { view }.Concat(Enumerable.Range(0, (view as ViewGroup)?.ChildCount ?? 0).SelectMany(i => Visible(((ViewGroup)view).GetChildAt(i))))
+                    .Concat(Visible((view as AutoCompleteTextView)?.DropDown));
 
         static string Line(View v)
         {
@@ -38,12 +44,23 @@ namespace Android.App
 
         static string Texts(View v) => string.Join(" ", Visible(v).Select(x => (x as TextView)?.Text).Where(t => !string.IsNullOrWhiteSpace(t)));
 
-        // One line a view; a tab bar, one line a tab.
+        // One line a view; a tab bar, one line a tab; a map, what it holds; a drop-down, its items indented.
         static IEnumerable<string> Lines(View v) =>
             v == null || v.Visibility != ViewStates.Visible ? Enumerable.Empty<string>()
             : v is Google.Android.Material.Tabs.TabLayout tabs ? Enumerable.Range(0, tabs.TabCount).Select(i => tabs.GetTabAt(i))
                 .Select(t => "  Tab: " + (string.IsNullOrEmpty(t.Text) ? Texts(t.CustomView) : t.Text) + (t.IsSelected ? " [selected]" : ""))
-            : new[] { Line(v) }.Where(l => l != null).Concat(Enumerable.Range(0, (v as ViewGroup)?.ChildCount ?? 0).SelectMany(i => Lines(((ViewGroup)v).GetChildAt(i))));
+            : v is MapView map ? MapLines(map.Map)
+            : new[] { Line(v) }.Where(l => l != null).Concat(Enumerable.Range(0, (v as ViewGroup)?.ChildCount ?? 0).SelectMany(i => Lines(((ViewGroup)v).GetChildAt(i))))
+                .Concat(Lines((v as AutoCompleteTextView)?.DropDown).Select(l => "  " + l));
+
+        static string At(LatLng p) => p.Latitude.ToString(CultureInfo.InvariantCulture) + "," + p.Longitude.ToString(CultureInfo.InvariantCulture);
+
+        // The camera, the markers and each label layer with its source's features.
+        static IEnumerable<string> MapLines(MapboxMap map) =>
+            new[] { "  Map: " + (map.Camera is CameraUpdateFactory.Update { Target: { } at } u ? "camera " + At(at) + " zoom " + u.Zoom
+                : map.Camera is CameraUpdateFactory.Update { Bounds: { } b } ? "camera on " + string.Join(" ", b.Points.Select(At)) : "camera not moved") }
+            .Concat(map.Markers.Select(m => "  Map marker: " + (m.Options.Title ?? "(no title)") + " at " + At(m.Options.Position)))
+            .Concat((map.Style?.Layers ?? new List<SymbolLayer>()).Select(l => "  Map layer " + l.Id + ": " + map.Style.Sources.FirstOrDefault(s => s.Id == l.SourceId)?.GeoJson));
 
         /// <summary>The top activity and its title, each visible view's text, hint and state, the open dialogs and HUD, the notifications in the tray and the toasts shown since the last print.</summary>
         public static string Print()
@@ -113,7 +130,18 @@ namespace Android.App
                     return list.PerformItemClick(v, position, position);
                 }
             }
-            return false;
+            // A map's marker with that title: the map hands the tap to its marker click listener.
+            var marker = views.OfType<MapView>().SelectMany(m => m.Map.Markers.Select(k => (m.Map, k)))
+                .FirstOrDefault(x => string.Equals(x.k.Options.Title, text, StringComparison.OrdinalIgnoreCase));
+            return marker.k != null && marker.Map.OnMarkerClickListener?.OnMarkerClick(marker.k) == true;
+        }
+
+        /// <summary>The keyboard's action key (search, done...) on the field that has the focus.</summary>
+        public static bool Enter()
+        {
+            var field = Touchable().OfType<EditText>().FirstOrDefault(e => e.IsFocused && e.Enabled);
+            field?.OnEditorAction(field.ImeOptions);
+            return field != null;
         }
 
         /// <summary>Types into the field with that hint, or the first field after a text showing that label, as a keyboard does.</summary>
