@@ -44,7 +44,8 @@ namespace Android.Widget
             }
         }
 
-        public int Threshold { get; set; } = 2;
+        // Android's default: suggestions show from the second character typed.
+        const int Threshold = 2;
 
         public bool IsPerformingCompletion { get; private set; }
 
@@ -52,7 +53,7 @@ namespace Android.Widget
 
         public void ShowDropDown() => DropDown.Visibility = ViewStates.Visible;
 
-        public void DismissDropDown() => DropDown.Visibility = ViewStates.Gone;
+        void DismissDropDown() => DropDown.Visibility = ViewStates.Gone;
 
         // As Android's popup data set observer: new suggestions show the drop-down while the field has the focus and enough text; none close it.
         void Update()
