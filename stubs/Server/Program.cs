@@ -114,6 +114,8 @@ namespace LansaLio.Server
                 page["page_type"] ??= "";
                 if (args != null)
                     page["data"] = args.DeepClone();
+                // Like page_type, every page carries its data (the app's radio rows write into it).
+                page["data"] ??= new JsonObject();
                 var sections = page["sections"].AsArray();
                 if (name == "place_calendar")
                     sections.Insert(0, Calendar(st, r.Headers["X-LansaLio-Place"].ToString()));

@@ -210,11 +210,12 @@ namespace LansaLio.Droid
         }
 
         /// <summary>
-        /// The system's language, the one Locale.Current falls back to when the user chose none.
+        /// The language the user chose (SELECTED_LANGUAGE), else the system's, as Locale.Current.
         /// </summary>
         public override string RClocale {
             get {
-                return _context.Resources.Configuration.Locale.Language;
+                var lang = StringForKey ("SELECTED_LANGUAGE");
+                return string.IsNullOrEmpty (lang) ? _context.Resources.Configuration.Locale.Language : lang;
             }
         }
 

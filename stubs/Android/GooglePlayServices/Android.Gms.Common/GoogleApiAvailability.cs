@@ -1,4 +1,4 @@
-// Stand-in for GoogleApiAvailability of Google Play Services: Play Services count as present and current.
+// Stand-in for GoogleApiAvailability of Google Play Services: Play Services count as present and current unless a test sets Answer.
 using Android.App;
 using Android.Content;
 
@@ -8,7 +8,10 @@ namespace Android.Gms.Common
     {
         public static GoogleApiAvailability Instance { get; } = new GoogleApiAvailability();
 
-        public int IsGooglePlayServicesAvailable(Context context) => ConnectionResult.Success;
+        /// <summary>The status the device reports (a ConnectionResult code); only a test's own call sets another.</summary>
+        public static int Answer { get; set; } = ConnectionResult.Success;
+
+        public int IsGooglePlayServicesAvailable(Context context) => Answer;
 
         // Play's own resolution dialog is not rebuilt: null lets the app show its own alert.
         public Dialog GetErrorDialog(Activity activity, int errorCode, int requestCode) => null;

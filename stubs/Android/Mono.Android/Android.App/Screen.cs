@@ -104,7 +104,8 @@ namespace Android.App
                 }
             }
             var views = Touchable().ToList();
-            for (var v = views.FirstOrDefault(x => Matches(x, text, true)) ?? views.FirstOrDefault(x => Matches(x, text, false)); v != null; v = v.Parent) {
+            var found = views.FirstOrDefault(x => Matches(x, text, true)) ?? views.FirstOrDefault(x => Matches(x, text, false));
+            for (var v = Box(found) ?? found; v != null; v = v.Parent) {
                 if (!v.Enabled || v.PerformClick() || v is CompoundButton) {
                     return v.Enabled;
                 }
@@ -115,6 +116,11 @@ namespace Android.App
             }
             return false;
         }
+
+        // A label beside a radio or check box that shows no text of its own: the user taps that box.
+        static CompoundButton Box(View label) =>
+            label is CompoundButton || label?.Parent == null ? null : Enumerable.Range(0, label.Parent.ChildCount).Select(label.Parent.GetChildAt)
+                .OfType<CompoundButton>().FirstOrDefault(b => b.Visibility == ViewStates.Visible && string.IsNullOrEmpty(b.Text));
 
         /// <summary>Types into the field with that hint, or the first field after a text showing that label, as a keyboard does.</summary>
         public static bool Type(string field, string text)
