@@ -128,6 +128,10 @@ namespace Android.App
             if (destroy && state == 1) {
                 state = 0;
                 OnDestroy();
+                lock (Dialog.Shown) {
+                    // Android takes a destroyed activity's windows, its dialogs too, away with it.
+                    Dialog.Shown.Where(d => d.Context == this).ToList().ForEach(d => d.Hide());
+                }
             }
         }
 
