@@ -75,8 +75,9 @@ namespace LansaLio.Server
             // A4: a place by id, by parcel, or the nearest one to a point.
             app.MapGet("/api/places/{id}/services/{svc}", (string id, string svc) =>
                 st.PlaceById(id) is { } p && S(p["service_id"]) == svc ? Json(st.PlaceJson(p)) : Msg(404, $"No place {id} for service {svc}"));
+            // A parcel is found whatever service asks: the place comes with its own service.
             app.MapGet("/api/places", (HttpRequest r) =>
-                st.PlaceByParcel(r.Query["parcel_id"]) is { } p && S(p["service_id"]) == r.Query["svc_id"] ? Json(st.PlaceJson(p))
+                st.PlaceByParcel(r.Query["parcel_id"]) is { } p ? Json(st.PlaceJson(p))
                     : Msg(404, $"No place with parcel {r.Query["parcel_id"]}"));
             app.MapGet("/api/lookup/{point}", (string point) =>
             {

@@ -38,8 +38,9 @@ namespace LansaLio.Server
 
         public static string S(JsonNode n) => n?.ToString();
 
+        /// <summary>A service by id, or an area's service by its kind ("waste").</summary>
         public JsonObject Service(string area, string id) => services.Select(s => s.AsObject())
-            .FirstOrDefault(s => S(s["id"]) == id && (area == null || S(s["area"]["name"]) == area));
+            .FirstOrDefault(s => (S(s["id"]) == id || area != null && S(s["kind"]) == id) && (area == null || S(s["area"]["name"]) == area));
 
         public JsonObject Strings(string locale) =>
             (strings[locale] ?? strings[locale.Split('-')[0]] ?? new JsonObject()).AsObject();

@@ -22,6 +22,25 @@ namespace LansaLio.Droid
     [Activity(Label = "@string/app_name", Theme = "@style/Theme.LansaLio.Search", NoHistory = false, WindowSoftInputMode = SoftInput.AdjustResize | SoftInput.StateHidden, ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize)]
     public class AddressSearchFragment : AndroidX.Fragment.App.Fragment
     {
+        /// <summary>
+        /// The address bar of a search row: typed text gets the server's suggestions, a picked one
+        /// is confirmed and the search key searches the text.
+        /// </summary>
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            var view = inflater.Inflate(Resource.Layout.row_search, container, false);
+            view.FindViewById(Resource.Id.search_bar).Visibility = ViewStates.Visible;
+            var field = view.FindViewById<EditText>(Resource.Id.searchbar_field);
+            var list = view.FindViewById<ListView>(Resource.Id.address_listview);
+            var adapter = new PageSearchListAdapter(Activity, PageSearchRowType.Address, null);
+            list.Adapter = adapter;
+            field.Hint = t.loc("placeholder__pageHeader");
+            field.AfterTextChanged += (s, e) => adapter.Term = field.Text.Trim();
+            field.EditorAction += (s, e) => Search(field.Text);
+            list.ItemClick += (s, e) => Confirm(adapter.GetGeocodedResult(e.Position));
+            return view;
+        }
+
         public override void OnResume()
         {
             base.OnResume();

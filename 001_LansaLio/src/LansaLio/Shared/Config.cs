@@ -564,13 +564,12 @@ namespace LansaLio.Shared
         /// <summary>
         /// IgnoreCase makes lowercase letters match too. The pattern is unanchored, so a code
         /// anywhere in the text counts; for example "12 a1b 2c3 st" matches. The single optional
-        /// space between the halves is a literal " ?"; only pattern whitespace is ignored, not that
-        /// escaped-by-position space.
+        /// space between the halves is a literal " ?".
         /// </summary>
         public bool isPostalCodeMatch(string address)
         {
             string pc_pattern = "[ABCEGHJKLMNPRSTVXY][0-9][ABCEGHJKLMNPRSTVWXYZ] ?[0-9][ABCEGHJKLMNPRSTVWXYZ][0-9]";
-            Regex pc_pat = new Regex(pc_pattern, RegexOptions.IgnorePatternWhitespace | RegexOptions.IgnoreCase);
+            Regex pc_pat = new Regex(pc_pattern, RegexOptions.IgnoreCase);
             bool matched = pc_pat.IsMatch(address);
             return matched;
         }

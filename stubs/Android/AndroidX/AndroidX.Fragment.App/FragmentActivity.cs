@@ -1,4 +1,4 @@
-// Stand-in for AndroidX.Fragment.App.FragmentActivity of Xamarin.AndroidX.Fragment: an activity with a FragmentManager whose fragments pause, resume and end with it; back pops its back stack first.
+// Stand-in for AndroidX.Fragment.App.FragmentActivity of Xamarin.AndroidX.Fragment: an activity with a FragmentManager whose pending transactions run when it starts and whose fragments pause, resume and end with it; back pops its back stack first.
 using System.Linq;
 using Android.App;
 using Android.Content;
@@ -10,6 +10,12 @@ namespace AndroidX.Fragment.App
         FragmentManager fragmentManager;
 
         public FragmentManager SupportFragmentManager => fragmentManager ??= new FragmentManager(this);
+
+        protected override void OnStart()
+        {
+            base.OnStart();
+            SupportFragmentManager.ExecutePending();
+        }
 
         protected override void OnResume()
         {

@@ -12,6 +12,7 @@ namespace AndroidX.Fragment.App
         internal readonly List<Fragment> Added = new List<Fragment>();
         internal readonly List<Fragment> Requesters = new List<Fragment>();
         readonly List<FragmentTransaction> backStack = new List<FragmentTransaction>();
+        readonly List<FragmentTransaction> pending = new List<FragmentTransaction>();
 
         internal FragmentManager(FragmentActivity activity) { this.activity = activity; }
 
@@ -50,14 +51,19 @@ namespace AndroidX.Fragment.App
         {
             int index = t.Stacked ? backStack.Count : -1;
             if (t.Stacked) backStack.Add(t);
+            pending.Add(t);
             var ui = SynchronizationContext.Current;
             if (ui != null) ui.Post(_ => Run(t), null); else Run(t);
             return index;
         }
 
+        // As Android's execPendingActions when the activity starts: the committed transactions not yet run, run now.
+        internal void ExecutePending() => pending.ToList().ForEach(Run);
+
         // A replace removes what its container holds when it runs; Done keeps the plain steps for a pop.
         void Run(FragmentTransaction t)
         {
+            if (!pending.Remove(t)) return;
             foreach (var (op, id, f) in t.Ops)
             {
                 if (op == 'r')

@@ -51,6 +51,8 @@ namespace AndroidX.ViewPager2.Widget
             {
                 pages[currentItem] = fsa.CreateFragment(currentItem);
                 fsa.Manager.BeginTransaction().Add(Id, pages[currentItem], "f" + currentItem).CommitAllowingStateLoss();
+                // The add runs on the UI loop: the pages are shown or hidden again once its view is there.
+                System.Threading.SynchronizationContext.Current?.Post(_ => ShowCurrent(), null);
             }
             foreach (var page in pages)
             {

@@ -89,7 +89,8 @@ namespace Android.App
 
         static bool Matches(View v, string text, bool exact)
         {
-            var shown = new[] { (v as TextView)?.Text, v.ContentDescription }.Where(s => !string.IsNullOrEmpty(s));
+            // An empty field shows its hint.
+            var shown = new[] { (v as TextView)?.Text, v.ContentDescription, (v as EditText)?.Text.Length == 0 ? ((EditText)v).Hint : null }.Where(s => !string.IsNullOrEmpty(s));
             return shown.Any(s => exact ? string.Equals(s.Trim(), text, StringComparison.OrdinalIgnoreCase) : s.Contains(text, StringComparison.OrdinalIgnoreCase));
         }
 
@@ -105,7 +106,10 @@ namespace Android.App
             }
             var views = Touchable().ToList();
             for (var v = views.FirstOrDefault(x => Matches(x, text, true)) ?? views.FirstOrDefault(x => Matches(x, text, false)); v != null; v = v.Parent) {
-                if (!v.Enabled || v.PerformClick() || v is CompoundButton) {
+                if (v is EditText && v.Enabled) {
+                    v.RequestFocus();
+                }
+                if (!v.Enabled || v.PerformClick() || v is CompoundButton || v is EditText) {
                     return v.Enabled;
                 }
                 if (v.Parent is AdapterView list) {
@@ -126,10 +130,21 @@ namespace Android.App
             if (edit == null || !edit.Enabled) {
                 return false;
             }
-            edit.RequestFocus();
-            edit.Text = "";
-            edit.Append(text);
+            // Typing on in the field that has the focus adds to what is there; else the field is cleared first.
+            if (!edit.IsFocused || !text.StartsWith(edit.Text)) {
+                edit.RequestFocus();
+                edit.Text = "";
+            }
+            edit.Append(text.Substring(edit.Text.Length));
             return true;
+        }
+
+        /// <summary>The keyboard's action key (Search, Done, Go...) on the field that has the focus.</summary>
+        public static bool Enter()
+        {
+            var edit = Touchable().OfType<EditText>().FirstOrDefault(e => e.IsFocused);
+            edit?.OnEditorAction(edit.ImeOptions);
+            return edit != null;
         }
 
         /// <summary>The back key: an open dialog that can be cancelled closes, else the top activity handles it.</summary>
