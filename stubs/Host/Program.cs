@@ -14,7 +14,7 @@ using Firebase.Messaging;
 
 static class Program
 {
-    const string Help = "tap <text> | type <hint or label> = <text> | back | open <url> | push <json> | screen | quit";
+    const string Help = "tap <text> | type <hint or label> = <text> | back | open <url> | push <json> | offline | online | screen | quit";
 
     static void Main(string[] args)
     {
@@ -50,6 +50,7 @@ static class Program
                         "tap" => Screen.Tap(rest) ? null : "nothing to tap shows \"" + rest + "\"",
                         "type" => rest.Split('=', 2) is { Length: 2 } f && Screen.Type(f[0].Trim(), f[1].Trim()) ? null : "no field for \"" + rest + "\"",
                         "back" => Do(Screen.Back),
+                        "offline" or "online" => Do(() => Plugin.Connectivity.CrossConnectivity.Current.IsConnected = verb == "online"),
                         "open" => Do(() => Application.Context.StartActivity(new Intent(Intent.ActionView, Android.Net.Uri.Parse(rest)).AddFlags(ActivityFlags.NewTask))),
                         "screen" => null,
                         _ => Help

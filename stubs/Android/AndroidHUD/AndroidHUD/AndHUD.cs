@@ -1,5 +1,6 @@
 // Stand-in for AndHUD of AndroidHUD: shows each status as a dialog holding its text, keeps the text showing in Status, and takes a timed status down when its time is up.
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
@@ -13,6 +14,9 @@ namespace AndroidHUD
         public Dialog CurrentDialog { get; private set; }
 
         public string Status { get; private set; }
+
+        /// <summary>Every timed status (success, error, toast) shown, in order: it is gone before the screen is printed.</summary>
+        public static readonly List<string> Timed = new List<string>();
 
         public void Show(Context context, string status = null, int progress = -1, MaskType maskType = MaskType.Black) => Open(context, status, null);
 
@@ -37,6 +41,8 @@ namespace AndroidHUD
             dialog.Show();
             if (timeout == null)
                 return;
+            lock (Timed)
+                Timed.Add(status);
             await Task.Delay(timeout.Value);
             if (CurrentDialog == dialog)
                 Dismiss(context);

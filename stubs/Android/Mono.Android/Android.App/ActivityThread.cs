@@ -25,14 +25,23 @@ namespace Android.App
             Application.Start(Application.Context, new Intent(Application.Context, main).SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearTask), -1);
         }
 
-        /// <summary>An activity of the app that the intent names or whose filter takes it starts on the UI loop; others (browser, mail, camera, services) stay recorded only.</summary>
+        /// <summary>An activity of the app that the intent names or whose filter takes it starts on the UI loop; other apps' intents go to OutsideApps; services stay recorded only.</summary>
         internal static void Start(Context from, Intent intent, int requestCode)
         {
             var type = intent.Component ?? Resolve(intent);
             if (type != null && typeof(Activity).IsAssignableFrom(type)) {
                 SyncContext.Main.Post(_ => Create(from as Activity, intent, type, requestCode), null);
+            } else if (type == null) {
+                OutsideApps.Start(from as Activity, intent, requestCode);
             }
         }
+
+        /// <summary>Another app covered the caller and answered: the caller stops, gets the result and comes back, on the UI loop.</summary>
+        internal static void Answer(Activity caller, int requestCode, Result result, Intent data) => SyncContext.Main.Post(_ => {
+            caller.PerformStop();
+            caller.PerformResult(requestCode, result, data);
+            caller.PerformRestart();
+        }, null);
 
         static Type Resolve(Intent intent) => intent.Data == null ? null : package?.GetTypes().FirstOrDefault(t =>
             t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(intent.Action) && f.DataScheme == intent.Data.Scheme

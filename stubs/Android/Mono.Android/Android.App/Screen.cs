@@ -12,7 +12,7 @@ namespace Android.App
 {
     public static class Screen
     {
-        static int toastsSeen;
+        static int toastsSeen, timedSeen;
 
         static IEnumerable<Dialog> Dialogs()
         {
@@ -45,7 +45,7 @@ namespace Android.App
                 .Select(t => "  Tab: " + (string.IsNullOrEmpty(t.Text) ? Texts(t.CustomView) : t.Text) + (t.IsSelected ? " [selected]" : ""))
             : new[] { Line(v) }.Where(l => l != null).Concat(Enumerable.Range(0, (v as ViewGroup)?.ChildCount ?? 0).SelectMany(i => Lines(((ViewGroup)v).GetChildAt(i))));
 
-        /// <summary>The top activity and its title, each visible view's text, hint and state, the open dialogs and HUD, the notifications in the tray and the toasts shown since the last print.</summary>
+        /// <summary>The top activity and its title, its options menu, each visible view's text, hint and state, the open dialogs and HUD, the notifications in the tray and the toasts and timed HUD statuses shown since the last print.</summary>
         public static string Print()
         {
             var out_ = new StringBuilder();
@@ -59,6 +59,10 @@ namespace Android.App
                 title = string.IsNullOrEmpty(title) ? Texts(Visible(content).OfType<AndroidX.AppCompat.Widget.Toolbar>().FirstOrDefault()) : title;
                 title = string.IsNullOrEmpty(title) ? LayoutInflater.Text(activity, activity.GetType().GetCustomAttribute<ActivityAttribute>()?.Label) : title;
                 out_.AppendLine("== " + activity.GetType().Name + ": " + title);
+                var menu = (activity as AndroidX.Fragment.App.FragmentActivity)?.OptionsMenu().Items.Select(i => i.Title).ToList();
+                if (menu?.Count > 0) {
+                    out_.AppendLine("  menu: " + string.Join(" | ", menu));
+                }
                 Lines(content).ToList().ForEach(l => out_.AppendLine(l));
             }
             foreach (var dialog in Dialogs().Reverse()) {
@@ -75,6 +79,10 @@ namespace Android.App
                 Toast.Shown.Skip(toastsSeen).ToList().ForEach(t => out_.AppendLine("  toast: " + t.Text));
                 toastsSeen = Toast.Shown.Count;
             }
+            lock (AndroidHUD.AndHUD.Timed) {
+                AndroidHUD.AndHUD.Timed.Skip(timedSeen).ToList().ForEach(s => out_.AppendLine("  hud status: " + s));
+                timedSeen = AndroidHUD.AndHUD.Timed.Count;
+            }
             return out_.ToString();
         }
 
@@ -89,11 +97,12 @@ namespace Android.App
 
         static bool Matches(View v, string text, bool exact)
         {
-            var shown = new[] { (v as TextView)?.Text, v.ContentDescription }.Where(s => !string.IsNullOrEmpty(s));
+            // Its text, its description, or its line as printed (a check box: "label [checked]").
+            var shown = new[] { (v as TextView)?.Text, v.ContentDescription, Line(v)?.Split(": ", 2)[1] }.Where(s => !string.IsNullOrEmpty(s));
             return shown.Any(s => exact ? string.Equals(s.Trim(), text, StringComparison.OrdinalIgnoreCase) : s.Contains(text, StringComparison.OrdinalIgnoreCase));
         }
 
-        /// <summary>Taps the view showing the text (exactly, else containing it), or a dialog's item: the touch goes up to the first clickable view, as Android's dispatch does; a list row is an item click.</summary>
+        /// <summary>Taps a dialog's item, an options menu item, a link showing the text, or the view showing it (exactly, else containing it): the touch goes up to the first clickable view, as Android's dispatch does; a list row is an item click.</summary>
         public static bool Tap(string text)
         {
             foreach (var dialog in Dialogs().OfType<AlertDialog>()) {
@@ -103,7 +112,23 @@ namespace Android.App
                     return true;
                 }
             }
+            var menuItem = Dialogs().Any() ? null : (ActivityThread.Top as AndroidX.Fragment.App.FragmentActivity)?.OptionsMenu().Items
+                .FirstOrDefault(i => string.Equals(i.Title, text, StringComparison.OrdinalIgnoreCase));
+            if (menuItem != null) {
+                ((AndroidX.Fragment.App.FragmentActivity)ActivityThread.Top).SelectOptionsItem(menuItem);
+                return true;
+            }
             var views = Touchable().ToList();
+            // A link in a text view that has the link movement method: the touch runs its span.
+            foreach (var view in views.OfType<TextView>().Where(t => t.MovementMethod is Android.Text.Method.LinkMovementMethod)) {
+                var spanned = view.TextFormatted as Android.Text.ISpanned;
+                var link = spanned?.GetSpans(0, spanned.Length(), null).OfType<Android.Text.Style.ClickableSpan>().FirstOrDefault(s => string.Equals(
+                    spanned.ToString()[spanned.GetSpanStart(s)..spanned.GetSpanEnd(s)].Trim(), text, StringComparison.OrdinalIgnoreCase));
+                if (link != null) {
+                    link.OnClick(view);
+                    return true;
+                }
+            }
             for (var v = views.FirstOrDefault(x => Matches(x, text, true)) ?? views.FirstOrDefault(x => Matches(x, text, false)); v != null; v = v.Parent) {
                 if (!v.Enabled || v.PerformClick() || v is CompoundButton) {
                     return v.Enabled;

@@ -1,4 +1,4 @@
-// Stand-in for Android.Content.ContentResolver of Mono.Android: there are no content providers here, so queries find nothing.
+// Stand-in for Android.Content.ContentResolver of Mono.Android: queries find nothing; the media provider tells the type of its images.
 using Android.Database;
 
 namespace Android.Content
@@ -9,6 +9,7 @@ namespace Android.Content
 
         public ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) => null;
 
-        public string GetType(Android.Net.Uri url) => null;
+        /// <summary>The type of an image the media provider holds; null for other Uris.</summary>
+        public string GetType(Android.Net.Uri url) => url.ToString().StartsWith(Android.Provider.MediaStore.Images.Media.ExternalContentUri + "/") ? "image/jpeg" : null;
     }
 }

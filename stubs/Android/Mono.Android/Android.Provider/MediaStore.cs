@@ -1,4 +1,4 @@
-// Stand-in for Android.Provider.MediaStore of Mono.Android: the media provider's names; there is no media provider on this machine.
+// Stand-in for Android.Provider.MediaStore of Mono.Android: the media provider's names, and the gallery's insert.
 using Android.Content;
 using Android.Graphics;
 
@@ -15,8 +15,11 @@ namespace Android.Provider
             {
                 public static Android.Net.Uri ExternalContentUri => Android.Net.Uri.Parse("content://media/external/images/media");
 
-                /// <summary>No provider stores the image: null, as Android gives when the insert fails.</summary>
-                public static string InsertImage(ContentResolver cr, Bitmap source, string title, string description) => null;
+                static int inserted;
+
+                /// <summary>The media provider takes the image into the gallery and gives its content Uri.</summary>
+                public static string InsertImage(ContentResolver cr, Bitmap source, string title, string description) =>
+                    ExternalContentUri + "/" + System.Threading.Interlocked.Increment(ref inserted);
             }
 
             public static class ImageColumns
