@@ -237,7 +237,7 @@ namespace LansaLio.Droid {
             intent.PutExtra(MediaStore.ExtraOutput, Uri.FromFile(file));
 
             // Mobile Web interface (BEGIN)
-            const int host_app_main_webview_container_id = 0x7F080198;
+            const int host_app_main_webview_container_id = Resource.Id.PageContainer;
             var wf = SupportFragmentManager.FindFragmentById(host_app_main_webview_container_id);
             // Mobile Web interface (END)
 
@@ -268,7 +268,7 @@ namespace LansaLio.Droid {
             intent.PutExtra(Intent.ExtraAllowMultiple, true);
 
             // Mobile Web interface (BEGIN)
-            const int app_main_webview_container_id = 0x7F080198;
+            const int app_main_webview_container_id = Resource.Id.PageContainer;
             var wf = SupportFragmentManager.FindFragmentById(app_main_webview_container_id);
             // Mobile Web interface (END)
 
