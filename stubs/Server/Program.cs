@@ -115,6 +115,14 @@ namespace LansaLio.Server
                 if (args != null)
                     page["data"] = args.DeepClone();
                 var sections = page["sections"].AsArray();
+                // A list of requests: what was sent from this page, newest last.
+                foreach (var row in sections.SelectMany(x => x["rows"].AsArray()).Where(x => S(x["type"]) == "view-process-requests"))
+                    lock (st)
+                        row["requests"] = new JsonArray(st.Submissions.Where(x => S(x["page"]) == name).Select(x => (JsonNode)new JsonObject
+                        {
+                            ["name"] = Option(page, S(row["name_field"]), S(x["data"][S(row["name_field"]) ?? ""])), ["status"] = "Received", ["status_class"] = "open",
+                            ["status_icon"] = "fa-clock-o", ["date"] = S(x["date"]), ["date_type"] = "Requested"
+                        }).ToArray());
                 if (name == "place_calendar")
                     sections.Insert(0, Calendar(st, r.Headers["X-LansaLio-Place"].ToString()));
                 if (name == "wizard_results")
@@ -272,7 +280,8 @@ namespace LansaLio.Server
                     answer["place_id"] = S(place["id"]);
                 lock (st)
                 {
-                    st.Submissions.Add(new JsonObject { ["id"] = S(answer["id"]), ["page"] = name, ["method"] = r.Method, ["data"] = data.DeepClone() });
+                    st.Submissions.Add(new JsonObject { ["id"] = S(answer["id"]), ["page"] = name, ["method"] = r.Method, ["data"] = data.DeepClone(),
+                        ["date"] = DateTime.Today.ToString("MMM d", CultureInfo.InvariantCulture), ["device_location"] = r.Headers["X-Device-Location"].FirstOrDefault() });
                     // A reminder settings form (include_info sends "Reminder") also sets that reminder.
                     if (data["Reminder"] != null && st.Reminders.TryGetValue(S(data["Reminder"]), out var rem))
                     {
@@ -285,6 +294,11 @@ namespace LansaLio.Server
                 return Json(answer);
             });
         }
+
+        /// <summary>The label of a select row's option with that value, else the value.</summary>
+        static string Option(JsonObject page, string field, string value) =>
+            page["sections"].AsArray().SelectMany(x => x["rows"].AsArray()).Where(r => S(r["field"]) == field && r["options"] != null)
+                .SelectMany(r => r["options"].AsArray()).Where(o => S(o[0]) == value).Select(o => S(o[1])).FirstOrDefault() ?? value;
 
         static string Key(int bytes) => Convert.ToHexString(RandomNumberGenerator.GetBytes(bytes));
 
