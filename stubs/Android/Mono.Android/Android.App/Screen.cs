@@ -97,8 +97,8 @@ namespace Android.App
 
         static bool Matches(View v, string text, bool exact)
         {
-            // Its text, its description, or its line as printed (a check box: "label [checked]").
-            var shown = new[] { (v as TextView)?.Text, v.ContentDescription, Line(v)?.Split(": ", 2)[1] }.Where(s => !string.IsNullOrEmpty(s));
+            // Its text, its description, or for a check box its line as printed ("label [checked]").
+            var shown = new[] { (v as TextView)?.Text, v.ContentDescription, v is CompoundButton ? Line(v)?.Split(": ", 2)[1] : null }.Where(s => !string.IsNullOrEmpty(s));
             return shown.Any(s => exact ? string.Equals(s.Trim(), text, StringComparison.OrdinalIgnoreCase) : s.Contains(text, StringComparison.OrdinalIgnoreCase));
         }
 
