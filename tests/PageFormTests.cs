@@ -114,10 +114,12 @@ namespace LansaLio.Tests
         [Fact]
         public void TheScheduleShowsTheNextCollectionsOfTheUsersPlace()
         {
-            var screen = Launch("brl-1003");
-            var place = Store.PlaceById("brl-1003");
+            var screen = Launch("brl-1002");
+            var place = Store.PlaceById("brl-1002");
             Assert.Contains("  TextView: " + place["name"] + "\n", screen);
-            foreach (var e in Store.Events(place, 4))
+            var next = Store.Events(place, 4);
+            Assert.Equal(4, next.Count);
+            foreach (var e in next)
                 Assert.Contains($"  TextView: {DateTime.Parse((string)e["day"]):dddd, MMMM d} / {string.Join(", ", e["flags"].AsArray().Select(f => f["title"]))}\n", screen);
         }
 
