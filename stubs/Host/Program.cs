@@ -23,6 +23,8 @@ static class Program
             Environment.SetEnvironmentVariable("LANSALIO_DATA_DIR", Path.Combine(Path.GetTempPath(), "lansalio-host-" + Guid.NewGuid().ToString("N")));
         var url = args.FirstOrDefault() ?? LansaLio.Server.Backend.Start(0).BaseUrl;
         Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL_S3", url);
+        // The resident who signs in on the service's hosted sign-in page (the sign-in stand-in beside the server).
+        LansaLio.Server.SignIn.User = new System.Text.Json.Nodes.JsonObject { ["name"] = "Sam Rivera", ["email"] = "sam.rivera@example.com", ["phone_number"] = "+16135550147", ["zoneinfo"] = "[\"100234\"]" };
         Application.Context.GetSharedPreferences("dev_settings", FileCreationMode.Private).Edit().PutString("LansalioBase", url).Commit();
         // The screen goes to standard output; what the app writes to the console goes where logcat would (standard error).
         var screen = Console.Out;

@@ -40,8 +40,10 @@ namespace LansaLio.Server
             builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
             var app = builder.Build();
             var store = new Store(Path.Combine(AppContext.BaseDirectory, "data"));
+            SignIn.Map(app, store);
             Map(app, store);
             app.Start();
+            SignIn.UseBase(store, app.Urls.First());
             return new Started(app, app.Urls.First(), store);
         }
 

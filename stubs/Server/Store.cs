@@ -38,6 +38,8 @@ namespace LansaLio.Server
 
         public static string S(JsonNode n) => n?.ToString();
 
+        public IEnumerable<JsonObject> Services => services.Select(s => s.AsObject());
+
         public JsonObject Service(string area, string id) => services.Select(s => s.AsObject())
             .FirstOrDefault(s => S(s["id"]) == id && (area == null || S(s["area"]["name"]) == area));
 

@@ -255,7 +255,7 @@ namespace LansaLio.Droid
                 Config.Instance.HideHUD(Activity);
 
                 var cognito_config = Config.Instance.Service.cognito_config;
-                String url = AuthenticationCognito.GetLoginURL("exampleClientApp", "com.example.wasteapp", cognito_config);
+                String url = AuthenticationCognito.GetLoginURL(AppConfig.SCHEME, AppConfig.PACKAGE_NAME, cognito_config);
                 var rca = this.Activity as RCActivity;
                 rca.OpenWebViewCognitoAuthentication(url, Page.Name);
             }
@@ -751,6 +751,7 @@ namespace LansaLio.Droid
                         NavigationFactory.AppNavigation.ShowRow(row);
                     }
                     break;
+                case PageRowWebviewMode.Fullscreen:
                 case PageRowWebviewMode.Modal:
                 case PageRowWebviewMode.Native:
                     var intent = new Intent(Activity.ApplicationContext, typeof(RowWebViewActivity));

@@ -326,17 +326,9 @@ namespace LansaLio.Droid
 					signOutBtn = Fragment.View.FindViewById<Button>(Resource.Id.signout);
 
 					await ShowUserInfoCognito();
-					// A new Click handler is attached on every pass, so one tap may run the logout
-					// several times.
-					signOutBtn.Click += (a, d) =>
-					{
-						if (Config.Instance.Service != null)
-						{
-							CognitoConfig cognitoConfig = Config.Instance.Service.cognito_config;
-							string urlLogout = AuthenticationCognito.Logout("lansalioBrilelio", "ca.brilelio.solidwaste", cognitoConfig);
-							Activity.OpenWebViewCognitoAuthentication(urlLogout, "");
-						}
-					};
+					// The banner is set up on every pass: its button keeps one Click handler.
+					signOutBtn.Click -= SignOutClick;
+					signOutBtn.Click += SignOutClick;
 
 					foreach (var section_sub in _page.Sections)
 					{
@@ -822,6 +814,16 @@ namespace LansaLio.Droid
 		   {
 			   view.SetImageBitmap(bitmap);
 		   }
+		}
+
+		void SignOutClick(object a, EventArgs d)
+		{
+			if (Config.Instance.Service != null)
+			{
+				CognitoConfig cognitoConfig = Config.Instance.Service.cognito_config;
+				string urlLogout = AuthenticationCognito.Logout("lansalioBrilelio", "ca.brilelio.solidwaste", cognitoConfig);
+				Activity.OpenWebViewCognitoAuthentication(urlLogout, "");
+			}
 		}
 
 		/// <summary>

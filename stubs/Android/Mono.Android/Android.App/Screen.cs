@@ -38,11 +38,13 @@ namespace Android.App
 
         static string Texts(View v) => string.Join(" ", Visible(v).Select(x => (x as TextView)?.Text).Where(t => !string.IsNullOrWhiteSpace(t)));
 
-        // One line a view; a tab bar, one line a tab.
+        // One line a view; a tab bar, one line a tab; a web view, what it was given.
         static IEnumerable<string> Lines(View v) =>
             v == null || v.Visibility != ViewStates.Visible ? Enumerable.Empty<string>()
             : v is Google.Android.Material.Tabs.TabLayout tabs ? Enumerable.Range(0, tabs.TabCount).Select(i => tabs.GetTabAt(i))
                 .Select(t => "  Tab: " + (string.IsNullOrEmpty(t.Text) ? Texts(t.CustomView) : t.Text) + (t.IsSelected ? " [selected]" : ""))
+            : v is Android.Webkit.WebView web ? new[] { "  WebView: " + web.Url + string.Concat((web.Headers ?? new Dictionary<string, string>()).Select(h => " | " + h.Key + ": " + h.Value))
+                + string.Concat(web.Scripts.Select(js => " | script: " + js)) }
             : new[] { Line(v) }.Where(l => l != null).Concat(Enumerable.Range(0, (v as ViewGroup)?.ChildCount ?? 0).SelectMany(i => Lines(((ViewGroup)v).GetChildAt(i))));
 
         /// <summary>The top activity and its title, each visible view's text, hint and state, the open dialogs and HUD, the notifications in the tray and the toasts shown since the last print.</summary>
