@@ -48,6 +48,7 @@ namespace LansaLio.Tests
                 Config.Instance.ServiceId = AppConfig.SERVICE_ID;
                 Config.Instance.Service = null;
                 Config.Instance.QualifierId = null;
+                Config.Instance.SetString("tab_selected_name", null);
             });
             ActivityThread.Launch(typeof(MainNavActivity).Assembly);
             return Print();
