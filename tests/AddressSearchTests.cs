@@ -6,6 +6,7 @@ using LansaLio.Droid;
 using LansaLio.Shared;
 using Config = LansaLio.Droid.Config;
 using Xunit;
+using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
@@ -13,23 +14,11 @@ namespace LansaLio.Tests
     [Collection("UI")]
     public class AddressSearchTests
     {
-        static string Print()
-        {
-            SyncContext.Main.WaitIdle();
-            string screen = null;
-            SyncContext.Main.Send(() => screen = Screen.Print());
-            return screen;
-        }
-
         static string Do(Func<bool> action)
         {
             SyncContext.Main.Send(() => Assert.True(action()));
             return Print();
         }
-
-        static string Tap(string text) => Do(() => Screen.Tap(text));
-
-        static string Type(string field, string text) => Do(() => Screen.Type(field, text));
 
         static string Enter() => Do(Screen.Enter);
 

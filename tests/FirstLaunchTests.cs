@@ -9,6 +9,7 @@ using LansaLio.Server;
 using LansaLio.Shared;
 using Config = LansaLio.Droid.Config;
 using Xunit;
+using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
@@ -21,14 +22,6 @@ namespace LansaLio.Tests
     [Collection("UI")]
     public class FirstLaunchTests
     {
-        static string Print()
-        {
-            SyncContext.Main.WaitIdle();
-            string screen = null;
-            SyncContext.Main.Send(() => screen = Screen.Print());
-            return screen;
-        }
-
         // As the Host starts the app, on a fresh install: no place chosen, no service loaded.
         static string Launch()
         {

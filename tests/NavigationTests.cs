@@ -7,20 +7,13 @@ using LansaLio.Droid;
 using LansaLio.Shared;
 using Config = LansaLio.Droid.Config;
 using Xunit;
+using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
     [Collection("UI")]
     public class NavigationTests
     {
-        static string Print()
-        {
-            SyncContext.Main.WaitIdle();
-            string screen = null;
-            SyncContext.Main.Send(() => screen = Screen.Print());
-            return screen;
-        }
-
         static string[] Tabs(string screen) => screen.Split('\n').Select(l => l.TrimEnd('\r')).Where(l => l.StartsWith("  Tab: ")).ToArray();
 
         static JsonArray TabRows() => JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data", "pages", "app_navigation_tabs.json")))["sections"][0]["rows"].AsArray();

@@ -8,6 +8,7 @@ using LansaLio.Shared;
 using Plugin.Connectivity;
 using Config = LansaLio.Droid.Config;
 using Xunit;
+using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
@@ -18,26 +19,6 @@ namespace LansaLio.Tests
         static readonly string Okay = t.loc("app__okay");
 
         static LansaLio.Server.Store Store => TestApp.Server.Store;
-
-        static string Print()
-        {
-            SyncContext.Main.WaitIdle();
-            string screen = null;
-            SyncContext.Main.Send(() => screen = Screen.Print());
-            return screen;
-        }
-
-        static string Tap(string text)
-        {
-            SyncContext.Main.Send(() => Assert.True(Screen.Tap(text), "nothing shows " + text));
-            return Print();
-        }
-
-        static string Type(string field, string text)
-        {
-            SyncContext.Main.Send(() => Assert.True(Screen.Type(field, text), "no field " + field));
-            return Print();
-        }
 
         // A fresh start of the app (no dialog open, no photo picked), with the place the user chose before, if any.
         static string Launch(string placeId = null)

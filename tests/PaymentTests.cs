@@ -11,6 +11,7 @@ using LansaLio.Droid;
 using LansaLio.Shared;
 using Config = LansaLio.Droid.Config;
 using Xunit;
+using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
@@ -20,14 +21,6 @@ namespace LansaLio.Tests
     {
         const string Expiry = "Expiry (MM/YY)", Pay = "Pay $20.00";
         static readonly int Year = DateTime.Now.Year % 100 + 1;
-
-        static string Print()
-        {
-            SyncContext.Main.WaitIdle();
-            string screen = null;
-            SyncContext.Main.Send(() => screen = Screen.Print());
-            return screen;
-        }
 
         static void Do(Func<bool> action)
         {

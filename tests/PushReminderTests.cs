@@ -12,6 +12,7 @@ using LansaLio.Shared;
 using Newtonsoft.Json.Linq;
 using Config = LansaLio.Droid.Config;
 using Xunit;
+using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
@@ -25,20 +26,6 @@ namespace LansaLio.Tests
         static string Token => "fcm:" + FirebaseInstanceId.Instance.GetToken(null, null);
 
         static string Welcome => "hud: " + t.loc("app__nowSetUpDayBefore__Time", DateTime.Parse("18:00").ToShortTimeString());
-
-        static string Print()
-        {
-            SyncContext.Main.WaitIdle();
-            string screen = null;
-            SyncContext.Main.Send(() => screen = Screen.Print());
-            return screen;
-        }
-
-        static string Tap(string text)
-        {
-            SyncContext.Main.Send(() => Assert.True(Screen.Tap(text), text));
-            return Print();
-        }
 
         // The app started from the launcher with place brl-1001 chosen; fresh: as just installed, no reminder known and no welcome shown yet.
         static string Launch(bool fresh = true)

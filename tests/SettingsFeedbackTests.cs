@@ -14,6 +14,7 @@ using LansaLio.Droid;
 using LansaLio.Shared;
 using Config = LansaLio.Droid.Config;
 using Xunit;
+using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
@@ -21,27 +22,11 @@ namespace LansaLio.Tests
     [Collection("UI")]
     public class SettingsFeedbackTests
     {
-        static string Print()
-        {
-            SyncContext.Main.WaitIdle();
-            string screen = null;
-            SyncContext.Main.Send(() => screen = Screen.Print());
-            return screen;
-        }
-
         static string Launch()
         {
             ActivityThread.Launch(typeof(MainNavActivity).Assembly);
             return Print();
         }
-
-        static string Tap(string text)
-        {
-            SyncContext.Main.Send(() => Assert.True(Screen.Tap(text), "nothing to tap shows " + text));
-            return Print();
-        }
-
-        static void Type(string field, string text) => SyncContext.Main.Send(() => Assert.True(Screen.Type(field, text), "no field " + field));
 
         static Intent LastStarted()
         {

@@ -7,6 +7,7 @@ using LansaLio.Shared;
 using Newtonsoft.Json.Linq;
 using Config = LansaLio.Droid.Config;
 using Xunit;
+using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
@@ -15,14 +16,6 @@ namespace LansaLio.Tests
     public class WebViewSignInTests : IDisposable
     {
         const string Banner = "  TextView: Welcome,\n  TextView: Sam Rivera\n  Button: Sign out\n";
-
-        static string Print()
-        {
-            SyncContext.Main.WaitIdle();
-            string screen = null;
-            SyncContext.Main.Send(() => screen = Screen.Print());
-            return screen;
-        }
 
         static string Tap(params string[] texts)
         {
