@@ -99,7 +99,7 @@ namespace LansaLio.Tests
         }
 
         [Fact]
-        public void TheBannersSignOutClearsTheTokensAndStartsAnewAndTheLogoutControllerClearsThemInPlace()
+        public void TheBannersSignOutAndTheLogoutControllerClearTheTokensAndStartAnew()
         {
             OpenAccount();
             Tap("Sign in", "My account");
@@ -111,7 +111,8 @@ namespace LansaLio.Tests
 
             Tap("More", "My account", "Sign in", "My account");
             screen = Tap("Forget my sign-in on this phone");
-            Assert.Contains("  hud: " + t.loc("app__success"), screen);
+            Assert.StartsWith("== MainNavActivity: ", screen);
+            Assert.DoesNotContain("Welcome,", screen);
             Assert.True(string.IsNullOrEmpty(Token));
         }
 

@@ -274,22 +274,27 @@ namespace LansaLio.Droid
         }
 
         /// <summary>
-        /// Signs the user out: the stored sign-in tokens are cleared.
+        /// Signs the user out as RowWebViewFragment does when the sign-in page answers without a
+        /// code: the tokens and the web view's cookies are cleared and the app starts anew.
         /// </summary>
         public void Auth0Logout()
+        {
+            Auth0LogoutUnauthorized ();
+            Android.Webkit.CookieManager.Instance.RemoveAllCookie ();
+            var intent = new Intent (_context, typeof (MainNavActivity));
+            intent.SetFlags (ActivityFlags.ClearTask | ActivityFlags.NewTask);
+            _context.StartActivity (intent);
+        }
+
+        /// <summary>
+        /// The server refused the stored tokens (401): they are cleared.
+        /// </summary>
+        public void Auth0LogoutUnauthorized()
         {
             Auth0IdentityToken = null;
             Auth0AccessToken = null;
             AccessJWT = null;
             SetString ("ACCESS_TOKEN_COGNITO", null);
-        }
-
-        /// <summary>
-        /// The server refused the stored tokens (401): they are cleared the same way.
-        /// </summary>
-        public void Auth0LogoutUnauthorized()
-        {
-            Auth0Logout ();
         }
 
         /// <summary>
