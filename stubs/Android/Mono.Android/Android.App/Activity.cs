@@ -151,8 +151,6 @@ namespace Android.App
 
         protected virtual void OnDestroy() { }
 
-        protected virtual void OnNewIntent(Intent intent) { }
-
         protected virtual void OnSaveInstanceState(Bundle outState) { }
 
         protected virtual void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }

@@ -1,10 +1,7 @@
-// Stand-in for Android.Text.ISpannable of Mono.Android: spanned text whose spans can be set and removed.
+// Stand-in for Android.Text.ISpannable of Mono.Android: spanned text (SpannableString implements it).
 namespace Android.Text
 {
     public interface ISpannable : ISpanned
     {
-        void SetSpan(Java.Lang.Object what, int start, int end, SpanTypes flags);
-
-        void RemoveSpan(Java.Lang.Object what);
     }
 }

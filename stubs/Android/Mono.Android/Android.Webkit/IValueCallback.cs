@@ -1,8 +1,7 @@
-// Stand-in for Android.Webkit.IValueCallback of Mono.Android: receives a script's result.
+// Stand-in for Android.Webkit.IValueCallback of Mono.Android: the type of WebView.EvaluateJavascript's result callback.
 namespace Android.Webkit
 {
     public interface IValueCallback
     {
-        void OnReceiveValue(Java.Lang.Object value);
     }
 }
