@@ -20,7 +20,6 @@ namespace AndroidX.DrawerLayout.Widget
 
         public void SetDrawerShadow(int resId, int gravity) { }
         public void AddDrawerListener(IDrawerListener listener) => listeners.Add(listener);
-        public void SetDrawerListener(IDrawerListener listener) { listeners.Clear(); listeners.Add(listener); }
         public bool IsDrawerOpen(View drawerView) => open.Contains(drawerView);
 
         public void OpenDrawer(View drawerView)

@@ -28,9 +28,6 @@ namespace Android.Gms.Maps
 
         public interface IInfoWindowAdapter
         {
-            Android.Views.View GetInfoContents(Marker marker);
-
-            Android.Views.View GetInfoWindow(Marker marker);
         }
     }
 }

@@ -52,7 +52,6 @@ namespace Com.Mapbox.Mapboxsdk.Maps
 
         public interface IOnInfoWindowClickListener
         {
-            bool OnInfoWindowClick(Marker marker);
         }
 
         public interface IOnMarkerClickListener
