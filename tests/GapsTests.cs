@@ -46,6 +46,8 @@ namespace LansaLio.Tests
 
             Config.Instance.Auth0Logout();
             Assert.Null(Config.Instance.StringForKey("ACCESS_TOKEN_COGNITO"));
+            // The app it starts anew registers for push: done before the next test.
+            Android.App.SyncContext.Main.WaitIdle();
         }
     }
 }

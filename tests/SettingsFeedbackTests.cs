@@ -62,6 +62,20 @@ namespace LansaLio.Tests
         }
 
         [Fact]
+        public void ApplyWithAnEmptyNavigationPageLeavesTheAppsOwnDefault()
+        {
+            Launch();
+            Tap("More");
+            Tap("Developer settings");
+            Tap("Apply");
+
+            var prefs = Application.Context.GetSharedPreferences("dev_settings", FileCreationMode.Private);
+            Assert.Equal("", prefs.GetString("NavigationPage", null));
+            Assert.Null(Config.Instance.GetSystemConfigString("NavigationPage"));
+            prefs.Edit().Remove("NavigationPage").Remove("LansalioCDNBase").Remove("LansalioAdminBase").Commit();
+        }
+
+        [Fact]
         public void ChoosingFrenchSwitchesTheTextsAndTheServerPagesToFrenchAndBack()
         {
             try {

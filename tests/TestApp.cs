@@ -8,6 +8,9 @@ using Android.App;
 using Android.Content;
 using LansaLio.Server;
 
+// The tests share one Config.Instance, one server and one UI loop: no two run at the same time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LansaLio.Tests
 {
     static class TestApp

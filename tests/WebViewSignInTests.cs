@@ -117,6 +117,21 @@ namespace LansaLio.Tests
         }
 
         [Fact]
+        public void ASignInThatTheServiceNoLongerKnowsIsClearedAndTheAppStartsSignedOut()
+        {
+            SyncContext.Main.Send(() => {
+                Config.Instance.SetString("ACCESS_TOKEN_COGNITO", "{\"access_token\":\"revoked\"}");
+                Config.Instance.SetString("REFRESH_TOKEN_COGNITO", "revoked");
+            });
+            ActivityThread.Launch(typeof(MainNavActivity).Assembly);
+
+            Assert.Contains("  Tab: More", Print());
+            Assert.Null(Token);
+            Assert.Null(Config.Instance.StringForKey("REFRESH_TOKEN_COGNITO"));
+            Assert.DoesNotContain("Welcome,", Tap("More", "My account"));
+        }
+
+        [Fact]
         public void AnExpiredAccessTokenIsRenewedOnAPageLoadButASubmissionWithItGets401AndSignsOut()
         {
             OpenAccount();

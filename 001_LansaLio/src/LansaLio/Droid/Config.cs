@@ -251,11 +251,13 @@ namespace LansaLio.Droid
         }
 
         /// <summary>
-        /// Reads the developer settings that DevSettingsFragment saves; null when a key is unset.
+        /// Reads the developer settings that DevSettingsFragment saves; null when a key is unset or
+        /// saved empty, so the app's own default stays in use.
         /// </summary>
         public override string GetSystemConfigString(string key)
         {
-            return Android.App.Application.Context.GetSharedPreferences ("dev_settings", FileCreationMode.Private).GetString (key, null);
+            var value = Android.App.Application.Context.GetSharedPreferences ("dev_settings", FileCreationMode.Private).GetString (key, null);
+            return string.IsNullOrEmpty (value) ? null : value;
         }
 
         public override void PopupMessage(string msg)

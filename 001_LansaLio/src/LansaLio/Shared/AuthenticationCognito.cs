@@ -84,23 +84,37 @@ namespace LansaLio.Shared
             {
                 return null;
             }
-            var response = await UserInfo(config, stored);
-            var refresh = Config.PlatformInstance.StringForKey(REFRESH_TOKEN);
-            if ((int)response.StatusCode == 401 && !string.IsNullOrEmpty(refresh))
+            try
             {
-                var renewed = await RequestToken(config, new Dictionary<string, string> {
-                    { "grant_type", "refresh_token" },
-                    { "client_id", config.userpool_client_id },
-                    { "refresh_token", refresh }
-                });
-                SeparateRefreshTokenAndSave(renewed);
-                response = await UserInfo(config, Config.PlatformInstance.StringForKey(ACCESS_TOKEN));
+                var response = await UserInfo(config, stored);
+                var refresh = Config.PlatformInstance.StringForKey(REFRESH_TOKEN);
+                if ((int)response.StatusCode == 401 && !string.IsNullOrEmpty(refresh))
+                {
+                    var renewed = await RequestToken(config, new Dictionary<string, string> {
+                        { "grant_type", "refresh_token" },
+                        { "client_id", config.userpool_client_id },
+                        { "refresh_token", refresh }
+                    });
+                    SeparateRefreshTokenAndSave(renewed);
+                    response = await UserInfo(config, Config.PlatformInstance.StringForKey(ACCESS_TOKEN));
+                }
+                if (!response.IsSuccessStatusCode)
+                {
+                    return null;
+                }
+                return JsonConvert.DeserializeObject<CognitoUser>(await response.Content.ReadAsStringAsync());
             }
-            if (!response.IsSuccessStatusCode)
+            catch (HttpRequestException e)
             {
+                // The sign-in service refused the renewal: the sign-in is over. Without a network
+                // the user is only unknown for now.
+                if (e.StatusCode != null)
+                {
+                    Config.PlatformInstance.RemoveKey(ACCESS_TOKEN);
+                    Config.PlatformInstance.RemoveKey(REFRESH_TOKEN);
+                }
                 return null;
             }
-            return JsonConvert.DeserializeObject<CognitoUser>(await response.Content.ReadAsStringAsync());
         }
 
         static async Task<HttpResponseMessage> UserInfo(CognitoConfig config, string stored)
@@ -118,7 +132,7 @@ namespace LansaLio.Shared
             var result = await response.Content.ReadAsStringAsync();
             if (!response.IsSuccessStatusCode)
             {
-                throw new HttpRequestException(result);
+                throw new HttpRequestException(result, null, response.StatusCode);
             }
             return result;
         }
