@@ -61,16 +61,23 @@ namespace LansaLio.Tests
             Assert.Equal(Token, reminder["target"].ToString());
 
             Tap("Set up reminders");
+            Tap("18:00");
+            Type("Hour", "7");
+            Type("Minute", "30");
+            Tap("OK");
             Tap("The day before");
             Tap("The same day");
             Tap(t.loc("app__okay"));
-            Tap("Save");
+            // The page, reloaded, shows the reminder as it now is.
+            screen = Tap("Save");
             Assert.Equal(("0", "0"), (reminder["day_offset"].ToString(), App.StringForKey("default_notification_day")));
+            Assert.Contains("  TextView: The same day\n  TextView: At\n  TextView: 07:30\n", screen);
 
             screen = Launch(fresh: false);
             Assert.DoesNotContain(t.loc("app__howToStop"), screen);
             Assert.Equal((id, count + 1), (App.NotifyReminderId, Reminders.Count));
             App.RemoveKey("default_notification_day");
+            App.RemoveKey("default_notification_time");
         }
 
         [Fact]

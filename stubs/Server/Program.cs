@@ -120,8 +120,9 @@ namespace LansaLio.Server
                 // Like page_type, every page carries its data (the app's radio rows write into it).
                 page["data"] ??= new JsonObject();
                 var sections = page["sections"].AsArray();
+                var rows = sections.SelectMany(x => x["rows"].AsArray());
                 // A list of requests: what was sent from this page, newest last.
-                foreach (var row in sections.SelectMany(x => x["rows"].AsArray()).Where(x => S(x["type"]) == "view-process-requests"))
+                foreach (var row in rows.Where(x => S(x["type"]) == "view-process-requests"))
                     lock (st)
                         row["requests"] = new JsonArray(st.Submissions.Where(x => S(x["page"]) == name).Select(x => (JsonNode)new JsonObject
                         {
@@ -130,6 +131,19 @@ namespace LansaLio.Server
                         }).ToArray());
                 if (name == "place_calendar")
                     sections.Insert(0, Calendar(st, r.Headers["X-LansaLio-Place"].ToString()));
+                // A date row takes the next collection days of the place (X-LansaLio-Place).
+                foreach (var row in rows.Where(x => S(x["input_type"]) == "date"))
+                    row["enabled_dates"] = new JsonArray((st.PlaceById(r.Headers["X-LansaLio-Place"]) is { } at ? st.Events(at, 4) : new())
+                        .Select(e => (JsonNode)new JsonObject { ["event_id"] = S(e["id"]), ["date"] = S(e["day"]) }).ToArray());
+                // The reminder settings: the day, time and on/off of the reminder this install (X-App-Instance) registered last; with none, the page's own.
+                if (name == "app_notifications")
+                    lock (st)
+                        if (st.Reminders.Values.Where(x => S(x["instance"]) == r.Headers["X-App-Instance"]).MaxBy(x => int.Parse(S(x["id"])["rem-".Length..])) is { } rem)
+                            foreach (var row in rows)
+                                if (S(row["field"]) == "enabled")
+                                    row["checked"] = rem["disabled"].GetValue<bool>() ? "0" : "1";
+                                else if (S(row["field"]) is "day_offset" or "time_of_day" && rem[S(row["field"])] != null)
+                                    row["value"] = S(rem[S(row["field"])]);
                 if (name == "wizard_results")
                 {
                     var found = st.PageSuggest(S(args?["q"]), S(args?["set"])).Select(x => (JsonNode)new JsonObject
@@ -216,6 +230,7 @@ namespace LansaLio.Server
                 if (b["place_id"] != null ? st.PlaceById(S(b["place_id"])) == null : b["zone_name"] == null)
                     return Msg(400, "A known place or a zone is required");
                 b["id"] = st.NextId("rem-");
+                b["instance"] = r.Headers["X-App-Instance"].ToString();
                 b["disabled"] = b["enabled"]?.GetValue<bool>() == false;
                 b.Remove("enabled");
                 lock (st) st.Reminders[S(b["id"])] = b;
@@ -236,6 +251,7 @@ namespace LansaLio.Server
                         rem[key] = S(b[key]);
                     if (b["enabled"] != null)
                         rem["disabled"] = !b["enabled"].GetValue<bool>();
+                    rem["instance"] = r.Headers["X-App-Instance"].ToString();
                     return Json(Reminder(st, rem));
                 }
             });
@@ -333,7 +349,7 @@ namespace LansaLio.Server
             var answer = rem.DeepClone().AsObject();
             answer["service"] = st.Service(null, S(rem["service_id"])).DeepClone();
             var day = S(rem["day_offset"]) switch { null => null, "0" => "Same day", "-1" => "1 day before", var d => d.TrimStart('-') + " days before" };
-            answer["pretty_delivery_offset"] = day == null ? S(rem["delivery_offset"]) : $"{day} at {S(rem["time_of_day"]) ?? "18:00"}";
+            answer["pretty_delivery_offset"] = day == null ? S(rem["delivery_offset"]) : $"{day} at {TimeSpan.Parse(S(rem["time_of_day"]) ?? "18:00"):hh\\:mm}";
             return answer;
         }
 

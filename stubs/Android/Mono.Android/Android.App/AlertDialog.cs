@@ -1,6 +1,7 @@
 // Stand-in for Android.App.AlertDialog of Mono.Android: holds its message, buttons and items; a click runs the app's handler.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
@@ -44,6 +45,18 @@ namespace Android.App
         public void SetButton2(string text, EventHandler<DialogClickEventArgs> handler) => SetButton(DialogButtonType.Negative, text, handler);
 
         public void SetButton3(string text, EventHandler<DialogClickEventArgs> handler) => SetButton(DialogButtonType.Neutral, text, handler);
+
+        /// <summary>A picker: in the view, a field a label holding its value; OK hands what the fields hold to ok, Cancel nothing.</summary>
+        protected void SetFields(ViewGroup view, string[] labels, int[] values, Action<int[]> ok)
+        {
+            var fields = labels.Select((label, i) => new EditText(Context) { Hint = label, Text = values[i].ToString() }).ToArray();
+            foreach (var field in fields) {
+                view.AddView(field);
+            }
+            SetView(view);
+            SetButton("OK", (sender, e) => ok(fields.Select(f => int.Parse(f.Text)).ToArray()));
+            SetButton2("Cancel", null);
+        }
 
         public Button GetButton(int whichButton) => buttons.TryGetValue((DialogButtonType)whichButton, out var button) ? button : null;
 

@@ -1,4 +1,4 @@
-// Stand-in for Android.App.DatePickerDialog of Mono.Android: a dialog that hands the chosen date to the app's callback.
+// Stand-in for Android.App.DatePickerDialog of Mono.Android: a dialog whose date picker has Year, Month (1 to 12) and Day fields holding the date given; OK hands what they hold to the app's callback.
 using System;
 using Android.Content;
 
@@ -6,26 +6,14 @@ namespace Android.App
 {
     public class DatePickerDialog : AlertDialog
     {
-        readonly EventHandler<DateSetEventArgs> callback;
-
         // monthOfYear counts from 0, as in Java.
         public DatePickerDialog(Context context, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth) : base(context)
         {
-            callback = callBack;
-            Date = new DateTime(year, monthOfYear + 1, dayOfMonth);
             DatePicker = new Android.Widget.DatePicker(context);
+            SetFields(DatePicker, new[] { "Year", "Month", "Day" }, new[] { year, monthOfYear + 1, dayOfMonth }, v => callBack?.Invoke(this, new DateSetEventArgs(new DateTime(v[0], v[1], v[2]))));
         }
 
         public Android.Widget.DatePicker DatePicker { get; }
-
-        public DateTime Date { get; }
-
-        /// <summary>The user picks a date and taps OK.</summary>
-        public void Set(DateTime date)
-        {
-            callback?.Invoke(this, new DateSetEventArgs(date));
-            Dismiss();
-        }
 
         public class DateSetEventArgs : EventArgs
         {

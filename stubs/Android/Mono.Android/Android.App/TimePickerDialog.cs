@@ -1,29 +1,15 @@
-// Stand-in for Android.App.TimePickerDialog of Mono.Android: a dialog that hands the chosen time to the app's callback.
+// Stand-in for Android.App.TimePickerDialog of Mono.Android: a dialog with Hour and Minute fields holding the time given; OK hands what they hold to the app's callback.
 using System;
 using Android.Content;
+using Android.Widget;
 
 namespace Android.App
 {
     public class TimePickerDialog : AlertDialog
     {
-        readonly EventHandler<TimeSetEventArgs> callback;
-
         public TimePickerDialog(Context context, EventHandler<TimeSetEventArgs> callBack, int hourOfDay, int minute, bool is24HourView) : base(context)
         {
-            callback = callBack;
-            HourOfDay = hourOfDay;
-            Minute = minute;
-        }
-
-        public int HourOfDay { get; }
-
-        public int Minute { get; }
-
-        /// <summary>The user picks a time and taps OK.</summary>
-        public void Set(int hourOfDay, int minute)
-        {
-            callback?.Invoke(this, new TimeSetEventArgs(hourOfDay, minute));
-            Dismiss();
+            SetFields(new LinearLayout(context), new[] { "Hour", "Minute" }, new[] { hourOfDay, minute }, v => callBack?.Invoke(this, new TimeSetEventArgs(v[0], v[1])));
         }
 
         public class TimeSetEventArgs : EventArgs

@@ -1,4 +1,4 @@
-// Stand-in for Android.Widget.DatePicker of Mono.Android: the date picker of a date dialog, holding its earliest date.
+// Stand-in for Android.Widget.DatePicker of Mono.Android: the date picker of a date dialog, holding its earliest date and the dialog's fields.
 using Android.Content;
 
 namespace Android.Widget
