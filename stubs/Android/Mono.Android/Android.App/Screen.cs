@@ -17,7 +17,7 @@ namespace Android.App
 {
     public static class Screen
     {
-        static int toastsSeen, timedSeen;
+        static int toastsSeen, timedSeen, sentSeen;
 
         static IEnumerable<Dialog> Dialogs()
         {
@@ -64,7 +64,7 @@ namespace Android.App
             .Concat(map.Markers.Select(m => "  Map marker: " + (m.Options.Title ?? "(no title)") + " at " + At(m.Options.Position)))
             .Concat((map.Style?.Layers ?? new List<SymbolLayer>()).Select(l => "  Map layer " + l.Id + ": " + map.Style.Sources.FirstOrDefault(s => s.Id == l.SourceId)?.GeoJson));
 
-        /// <summary>The top activity and its title, its options menu, each visible view's text, hint and state, the open dialogs and HUD, the notifications in the tray and the toasts and timed HUD statuses shown since the last print.</summary>
+        /// <summary>The top activity and its title, its options menu, each visible view's text, hint and state, the open dialogs and HUD, the notifications in the tray and the toasts, timed HUD statuses and intents sent to other apps since the last print.</summary>
         public static string Print()
         {
             var out_ = new StringBuilder();
@@ -94,15 +94,19 @@ namespace Android.App
                 Tray.Active.Values.SelectMany(n => new[] { "  notification: " + n.Extras.GetString(Notification.ExtraTitle) + " | " + n.Extras.GetString(Notification.ExtraText) }
                     .Concat((n.Actions ?? new Notification.Action[0]).Select(a => "    [" + a.Title + "]"))).ToList().ForEach(l => out_.AppendLine(l));
             }
-            lock (Toast.Shown) {
-                Toast.Shown.Skip(toastsSeen).ToList().ForEach(t => out_.AppendLine("  toast: " + t.Text));
-                toastsSeen = Toast.Shown.Count;
-            }
-            lock (AndroidHUD.AndHUD.Timed) {
-                AndroidHUD.AndHUD.Timed.Skip(timedSeen).ToList().ForEach(s => out_.AppendLine("  hud status: " + s));
-                timedSeen = AndroidHUD.AndHUD.Timed.Count;
-            }
+            Since(out_, Toast.Shown, ref toastsSeen, t => "  toast: " + t.Text);
+            Since(out_, AndroidHUD.AndHUD.Timed, ref timedSeen, s => "  hud status: " + s);
+            Since(out_, OutsideApps.Sent, ref sentSeen, i => ("  sent to another app: " + i.Action + " " + (i.Data?.ToString() ?? string.Join(", ", i.Extras?.GetStringArray(Intent.ExtraEmail) ?? new string[0]))).TrimEnd());
             return out_.ToString();
+        }
+
+        // One line for each item added since the last print.
+        static void Since<T>(StringBuilder out_, List<T> shown, ref int seen, Func<T, string> line)
+        {
+            lock (shown) {
+                shown.Skip(seen).ToList().ForEach(x => out_.AppendLine(line(x)));
+                seen = shown.Count;
+            }
         }
 
         static NotificationManager Tray => (NotificationManager)Application.Context.GetSystemService(Context.NotificationService);
