@@ -1,5 +1,6 @@
-// Stand-in for ModernHttpClient's NativeMessageHandler: hands every request on to .NET's HttpClientHandler.
+// Stand-in for ModernHttpClient's NativeMessageHandler: hands every request on to .NET's HttpClientHandler; while the device is offline (CrossConnectivity) a request fails as no connection can be made.
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -12,6 +13,9 @@ namespace ModernHttpClient
         {
             Android.App.SyncContext.Main.OperationStarted();
             try {
+                if (!Plugin.Connectivity.CrossConnectivity.Current.IsConnected) {
+                    throw new HttpRequestException(HttpRequestError.ConnectionError, "Network is unreachable (" + request.RequestUri.Authority + ")", new SocketException((int)SocketError.NetworkUnreachable));
+                }
                 return await base.SendAsync(request, cancellationToken);
             } finally {
                 Android.App.SyncContext.Main.OperationCompleted();

@@ -1,9 +1,9 @@
-// Stand-in for Android.Net.ConnectivityManager of Mono.Android: the machine's network state.
+// Stand-in for Android.Net.ConnectivityManager of Mono.Android: the device's network state, none while it is offline (CrossConnectivity).
 namespace Android.Net
 {
     public class ConnectivityManager : Java.Lang.Object
     {
         public NetworkInfo ActiveNetworkInfo =>
-            System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable() ? new NetworkInfo() : null;
+            Plugin.Connectivity.CrossConnectivity.Current.IsConnected ? new NetworkInfo() : null;
     }
 }

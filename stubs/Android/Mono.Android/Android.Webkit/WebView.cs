@@ -55,7 +55,7 @@ namespace Android.Webkit
                 headers = null;
                 System.Uri next;
                 try {
-                    next = (await http.SendAsync(request)).Headers.Location;
+                    next = Plugin.Connectivity.CrossConnectivity.Current.IsConnected ? (await http.SendAsync(request)).Headers.Location : null;
                 } catch (Exception) {
                     // Off line or no such host: Android shows its error page.
                     next = null;
