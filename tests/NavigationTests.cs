@@ -76,6 +76,7 @@ namespace LansaLio.Tests
             Assert.Single(ActivityThread.Activities);
             Assert.Equal((string)rows[1]["page"], ActivityThread.Top.Intent.GetStringExtra("tabSelectedName"));
             Assert.Contains("  Tab: " + rows[1]["label"] + " [selected]", screen);
+            Assert.StartsWith("== MainNavActivity: " + rows[1]["label"] + "\n", screen);
             Assert.Equal((string)rows[1]["page"], NavigationFactory.AppNavigation.GetSelectedTab());
         }
     }

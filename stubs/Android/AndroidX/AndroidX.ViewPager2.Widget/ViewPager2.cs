@@ -1,4 +1,4 @@
-// Stand-in for AndroidX.ViewPager2.Widget.ViewPager2 of Xamarin.AndroidX.ViewPager2: shows the page of its current item; a FragmentStateAdapter's fragment for each visited page is added into it and kept.
+// Stand-in for AndroidX.ViewPager2.Widget.ViewPager2 of Xamarin.AndroidX.ViewPager2: shows the page of its current item; a FragmentStateAdapter's fragment for each page shown is added into it at layout (on the UI loop) and kept.
 using System.Collections.Generic;
 using Android.Content;
 using Android.Views;
@@ -49,15 +49,22 @@ namespace AndroidX.ViewPager2.Widget
             if (adapter is not FragmentStateAdapter fsa || currentItem < 0 || currentItem >= fsa.ItemCount) return;
             if (!pages.ContainsKey(currentItem))
             {
-                pages[currentItem] = fsa.CreateFragment(currentItem);
-                fsa.Manager.BeginTransaction().Add(Id, pages[currentItem], "f" + currentItem).CommitAllowingStateLoss();
-                // The add runs on the UI loop: the pages are shown or hidden again once its view is there.
-                System.Threading.SynchronizationContext.Current?.Post(_ => ShowCurrent(), null);
+                // The layout pass runs on the UI loop once the caller's code is done: only the page shown then gets its fragment.
+                Android.App.SyncContext.Main.Post(_ => AddCurrent(fsa), null);
             }
             foreach (var page in pages)
             {
                 if (page.Value.View != null) page.Value.View.Visibility = page.Key == currentItem ? ViewStates.Visible : ViewStates.Gone;
             }
+        }
+
+        void AddCurrent(FragmentStateAdapter fsa)
+        {
+            if (adapter != fsa || currentItem >= fsa.ItemCount || pages.ContainsKey(currentItem)) return;
+            pages[currentItem] = fsa.CreateFragment(currentItem);
+            fsa.Manager.BeginTransaction().Add(Id, pages[currentItem], "f" + currentItem).CommitAllowingStateLoss();
+            // The add runs on the UI loop: the pages are shown or hidden again once its view is there.
+            Android.App.SyncContext.Main.Post(_ => ShowCurrent(), null);
         }
 
         public abstract partial class OnPageChangeCallback : Java.Lang.Object
