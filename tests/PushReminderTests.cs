@@ -93,8 +93,8 @@ namespace LansaLio.Tests
                 (type, operation.Intent.Component, operation.Intent.GetStringExtra("message")));
             Assert.InRange(at - now, 3600000, 3610000);
 
-            // The hour is up.
-            operation.Send();
+            // The device sleeps an hour: the alarm's time has come and the UI loop sends it.
+            SystemClock.Slept += 3600000;
             Assert.Contains(shown, Print());
 
             screen = Tap(t.loc("menu__mySchedule"));

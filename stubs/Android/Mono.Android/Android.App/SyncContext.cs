@@ -1,4 +1,4 @@
-// Stand-in for Android.App.SyncContext of Mono.Android (the UI thread's SynchronizationContext over the main looper): one thread runs posted work in order, and tells when the app has nothing left to do.
+// Stand-in for Android.App.SyncContext of Mono.Android (the UI thread's SynchronizationContext over the main looper): one thread runs posted work in order and sends the alarms that are due, and tells when the app has nothing left to do.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -29,7 +29,13 @@ namespace Android.App
         void Loop()
         {
             SetSynchronizationContext(this);
-            foreach (var (callback, state) in queue.GetConsumingEnumerable()) {
+            while (true) {
+                // Between posted work, and at least every 50 ms, the alarms whose time has come are sent.
+                AlarmManager.Current?.SendDue();
+                if (!queue.TryTake(out var work, 50)) {
+                    continue;
+                }
+                var (callback, state) = work;
                 try {
                     callback(state);
                 } catch (Exception e) {
