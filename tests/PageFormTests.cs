@@ -48,8 +48,7 @@ namespace LansaLio.Tests
             SyncContext.Main.Send(() => Assert.NotNull(ActivityThread.Top.FindViewById(LansaLio.Droid.Resource.Id.image1)));
 
             Tap("Call 311");
-            Tap(Okay);
-            Assert.Equal("tel:311", Application.Started.Last().Intent.Data.ToString());
+            Assert.Contains("  sent to another app: " + Android.Content.Intent.ActionView + " tel:311\n", Tap(Okay));
             // The transit app is not installed: its store page is offered.
             Tap("Brilelio Transit");
             Tap(Okay);
@@ -146,6 +145,18 @@ namespace LansaLio.Tests
             Assert.Contains(" | " + t.loc("app__enterValidValue", "Phone") + "\nUse digits, spaces and ( ) + -\n", Tap("Place order"));
             Tap(Okay);
             Type("Phone", "613 555 0101");
+            var before = Sent("order_bins");
+            CrossConnectivity.Current.IsConnected = false;
+            try
+            {
+                Assert.Contains("  dialog: Error | Network is unreachable", Tap("Place order"));
+            }
+            finally
+            {
+                CrossConnectivity.Current.IsConnected = true;
+            }
+            Tap(Okay);
+            Assert.Equal(before, Sent("order_bins"));
             Assert.Contains("  dialog: Your bins are on the way.\n", Tap("Place order"));
             var data = LastSent("order_bins")["data"].AsObject();
             Assert.Equal("blue_boxes=2 email=pat@example.com phone=613 555 0101 request_type=bins", string.Join(" ", data.OrderBy(p => p.Key).Select(p => p.Key + "=" + p.Value)));
