@@ -134,7 +134,7 @@ namespace Lansalio.App
 			List<SuggestedAddress> addresses;
 			try {
 				var responseText = await config.Http.Get (url);
-				addresses = JsonConvert.DeserializeObject<List<SuggestedAddress>> (responseText);
+				addresses = JsonConvert.DeserializeObject<List<SuggestedAddress>> (responseText) ?? new List<SuggestedAddress> ();
 			} catch (Exception ex) {
 				Console.WriteLine (ex.Message);
 				return new GeocoderErrorResult ();
