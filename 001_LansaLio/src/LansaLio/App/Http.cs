@@ -86,7 +86,7 @@ namespace Lansalio.App
 
 				// The cache file is written only after a successful read, so a failed request
 				// leaves the last cached copy in place.
-				if (cache_file != null) {
+				if (cache_file != null && response.IsSuccessStatusCode) {
 					this.mConfig.WriteFile(cache_file, result);
 				}
 
