@@ -188,12 +188,12 @@ namespace Lansalio.App
 	    /// DELETE method - Use carefully!
 	    /// </summary>
 	    /// <param name="url">URL to delete</param>
-	    public void Delete(string url)
+	    public async Task Delete(string url)
 	    {
 	      var client = GetClientForUrl(url);
-	      // The returned task is not awaited. The method returns before the request finishes, and
-	      // its errors are never observed.
-	      client.DeleteAsync(url);  
+	      // Awaited, so the method returns after the request finishes, and its errors reach the
+	      // caller.
+	      await client.DeleteAsync(url);  
 	    }
 	}
 

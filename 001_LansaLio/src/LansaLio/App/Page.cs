@@ -256,7 +256,7 @@ namespace Lansalio.App
                                         // cache, and any stale entry from an earlier attempt is
                                         // removed.
                                         if (row.type == PageRowType.Number &&
-                                            Convert.ToInt32(value) == 0) {
+                                            (String.IsNullOrEmpty(value) || Convert.ToInt32(value) == 0)) {
                                                 if (data.ContainsKey(row.field))
                                                         data.Remove(row.field);
                                                 continue;
@@ -340,9 +340,9 @@ namespace Lansalio.App
                                                 JsonConvert.SerializeObject(this.data));
                                         break;
                                 case PageRowButtonAction.Delete:
-                                        // Not awaited, so the delete may still be running when
+                                        // Awaited, so the delete has finished before
                                         // NextPageException is thrown.
-                                        config.Http.Delete("https://api.example" + submit_opts.url);
+                                        await config.Http.Delete("https://api.example" + submit_opts.url);
                                         break;
                                 case PageRowButtonAction.Next:
                                         // Checks opts.next_page, not next_page_name, so a
