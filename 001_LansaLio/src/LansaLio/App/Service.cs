@@ -566,7 +566,7 @@ namespace Lansalio.App
 				"https://lansalio.example",
 				address.location,
 				Uri.EscapeDataString(address.formatted_address),
-				"255",
+				config.Service.id,
 				config.Locales[0],
 				address.QueryComponents);
 
