@@ -32,9 +32,9 @@ namespace Lansalio.Droid {
 
             var geocoder = new Geocoder(Config.Instance);
             var response = await geocoder.GeocodeAsync(text);
-			// A null response returns before HideHUD, so the progress HUD shown above stays
-			// visible.
+			// A null response hides the progress HUD shown above and returns.
 			if (response == null) {
+				Config.Instance.HideHUD(activity, false);
 				return;
 			}
 
@@ -90,23 +90,24 @@ namespace Lansalio.Droid {
             Config.Instance.ShowProgressHUD(activity);
             Config.Instance.TrackCheckpoint("ConfirmationActivity.ConfirmAddress");
 
+            var place = (Place)null;
+            var error_msg = string.Empty;
+            var detailed_error = string.Empty;
+            try {
                 // A result from another area switches the current service before lookup, so the
                 // area check below compares against that area.
                 if (!String.IsNullOrEmpty(address.AreaId) && address.AreaId != Config.Instance.Service.area.id.ToString()) {
                     Config.Instance.Service = await Config.Instance.GetServiceAsync(address.AreaId, "waste");
                 }
-            var service = Config.Instance.Service;
-            var place = (Place)null;
-            var error_msg = string.Empty;
-            var detailed_error = string.Empty;
-            try {
+                var service = Config.Instance.Service;
                 place = await Place.Lookup(address, Config.Instance);
                 // Outside the area: with a service there the user is redirected; without one an
                 // error names this area.
                 if (!place.IsInArea(service.area)) {
                     if (place.service != null) {
+                        Config.Instance.HideHUD(activity);
                         AddressSearch.ShowRedirection(activity, place);
-                        // Returns with the progress HUD still shown.
+                        // Returns after hiding the progress HUD.
                         return;
                     } else {
                         error_msg = t.loc(Resource.String.alert_address_is_not_in_area, service.area.title);
