@@ -100,8 +100,8 @@ namespace LansaLio.Droid
 						string error_msg = "";
 
 						// The postal-code wording is chosen only when the current service uses
-						// postal codes; otherwise the message names the current area, which needs
-						// appService to be set.
+						// postal codes; otherwise the message names the current area, if there is
+						// one.
 						if (appService != null && appService.opts.uses_postal_codes)
 						{
 							error_title = loc("search__addressPostalNoFoundTitle");
@@ -110,7 +110,7 @@ namespace LansaLio.Droid
 						else
 						{
 							error_title = loc("search__problemFindingAddress");
-							error_msg = loc("confirm__errorNotIn__City", appService.area.title);
+							error_msg = loc("confirm__errorNotIn__City", appService?.area?.title);
 						}
 
 						Alert.ShowConfirmation(activity, error_title, error_msg, () => 
@@ -205,7 +205,7 @@ namespace LansaLio.Droid
 
 			// Loads the address's own area service before the lookup so the area check below uses
 			// the right data; appService still holds the service from before this call.
-			if(!String.IsNullOrEmpty(address.AreaName) && address.AreaName != appService.area.name)
+			if(!String.IsNullOrEmpty(address.AreaName) && address.AreaName != appService?.area?.name)
 			{
 				await Config.Instance.GetServiceAsync(address.AreaName, "waste");
 			}
