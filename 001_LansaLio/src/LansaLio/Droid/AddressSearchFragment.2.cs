@@ -56,7 +56,11 @@ namespace Lansalio.Droid {
                 }
 				// The await may resume off the UI thread, and the fragment may be detached by
 				// then, hence the null checks and the catch around the adapter swap.
-				this.Activity.RunOnUiThread(()=> {
+				var activity = this.Activity;
+				if (activity == null) {
+				    return;
+				}
+				activity.RunOnUiThread(()=> {
 				    try {
 				        if(this.Activity != null && this.AutoComplete != null && response != null){
 				    			this.AutoComplete.Adapter = new AddressListAdapter(
