@@ -38,6 +38,7 @@ namespace Lansalio.Droid
         // Null until a result arrives, either from the intent's JSON or from a search; the buttons
         // and the map read it.
         GeocodedResult _address;
+        bool _infoWindowClickHooked;
         protected override void OnCreate (Bundle bundle)
         {
             base.OnCreate (bundle);
@@ -63,7 +64,7 @@ namespace Lansalio.Droid
             wrongBtn.Click += (sender, args) => {
                 if (Config.Instance.GooglePlayAvailable) {
                     AddressSearch.ShowFeedbackDialog(this, new Map() {
-                        {"Search Text", "Incorrect address: " + _address.formatted_address}
+                        {"Search Text", "Incorrect address: " + (_address != null ? _address.formatted_address : null)}
                     });
                 } else {
                     AddressSearch.ShowFeedbackDialog(this, new Map() {
@@ -146,13 +147,17 @@ namespace Lansalio.Droid
                 markerOpts.SetPosition(coordinate);
                 markerOpts.SetTitle(Lansalio.App.t.loc(Lansalio.Droid.Resource.String.confirmation__title));
                 markerOpts.SetSnippet(_address.formatted_address);
+                googleMap.Clear();
                 Marker marker = googleMap.AddMarker(markerOpts);
                 marker.ShowInfoWindow();
-                // The handler is added on each ready call; tapping the info window confirms the
+                // The handler is added once; tapping the info window confirms the
                 // same way as the OK button.
-                googleMap.InfoWindowClick += (object sender, GoogleMap.InfoWindowClickEventArgs e) => {
-                    AddressSearch.ConfirmAddress(this, _address);
-                };
+                if (!_infoWindowClickHooked) {
+                    _infoWindowClickHooked = true;
+                    googleMap.InfoWindowClick += (object sender, GoogleMap.InfoWindowClickEventArgs e) => {
+                        AddressSearch.ConfirmAddress(this, _address);
+                    };
+                }
             }
         }
 
