@@ -71,15 +71,13 @@ namespace LansaLio.Droid
                         marker.SetPosition(home);
                         marker.SetTitle(t.loc("confirm__pleaseConfirm"));
                         marker.SetSnippet(_address.formatted_address);
+                        googleMap.Clear();
                         googleMap.AddMarker(marker).ShowInfoWindow();
 
-                        // Tapping the info window confirms just like the confirm button. Each
-                        // OnResume adds another handler to the map, so repeated resumes may
-                        // confirm more than once per tap.
-                        googleMap.InfoWindowClick += (sender, e) =>
-                        {
-                            AddressSearch.ConfirmAddress(this, _address);
-                        };
+                        // Tapping the info window confirms just like the confirm button. The
+                        // handler is detached before it is attached, so it runs once per tap.
+                        googleMap.InfoWindowClick -= OnInfoWindowClick;
+                        googleMap.InfoWindowClick += OnInfoWindowClick;
                     }
                     catch (Exception ex)
                     {
@@ -93,6 +91,11 @@ namespace LansaLio.Droid
                     }
                 }
             }
+        }
+
+        private void OnInfoWindowClick(object sender, GoogleMap.InfoWindowClickEventArgs e)
+        {
+            AddressSearch.ConfirmAddress(this, _address);
         }
 
         protected override void OnCreate(Bundle bundle)

@@ -13,7 +13,7 @@ namespace Android.Gms.Maps
 
         public IInfoWindowAdapter InfoWindowAdapter { get; private set; }
 
-        public event EventHandler InfoWindowClick;
+        public event EventHandler<InfoWindowClickEventArgs> InfoWindowClick;
 
         public void SetInfoWindowAdapter(IInfoWindowAdapter adapter) => InfoWindowAdapter = adapter;
 
@@ -24,6 +24,12 @@ namespace Android.Gms.Maps
             var marker = new Marker(options);
             Markers.Add(marker);
             return marker;
+        }
+
+        public void Clear() => Markers.Clear();
+
+        public class InfoWindowClickEventArgs : EventArgs
+        {
         }
 
         public interface IInfoWindowAdapter
