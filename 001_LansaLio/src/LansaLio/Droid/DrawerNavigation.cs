@@ -116,7 +116,7 @@ namespace LansaLio.Droid
             var returnToSchedule = pageFragment?.PageName == FragmentName.Schedule;
             // Popping with a null name and the Inclusive flag removes every back-stack entry, so
             // Back from the schedule leaves rather than replaying earlier pages.
-            if (returnToSchedule && _navigationActivity.SupportFragmentManager.BackStackEntryCount > 1)
+            if (returnToSchedule && _navigationActivity.SupportFragmentManager.BackStackEntryCount > 0)
             {
                 _navigationActivity.SupportFragmentManager.PopBackStackImmediate(null, (int)global::Android.App.PopBackStackFlags.Inclusive);
             }
