@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
@@ -112,6 +113,7 @@ namespace LansaLio.Droid.Helpers
                                 }
                                 GPSLocationListener.ZoomOnUserLocation(PageListAdapter.MapboxMap,PageListAdapter.ZoomLevel,
                                     lastLocation);
+                                UpdateCameraToUser = false;
                             }
                             if (PageListAdapter != null)
                             {
@@ -206,7 +208,7 @@ namespace LansaLio.Droid.Helpers
             /// </summary>
             public void OnLocationChanged(Location location)
             {
-                callback($"{location.Latitude.ToString()},{location.Longitude.ToString()}");
+                callback($"{location.Latitude.ToString(CultureInfo.InvariantCulture)},{location.Longitude.ToString(CultureInfo.InvariantCulture)}");
             }
 
             /// <summary>
