@@ -165,6 +165,7 @@ namespace LansaLio.Droid
 				// The cast yields null for a non-checkbox row, so this must only be called with
 				// the checkbox position.
 				var item = Items[position] as CheckboxSettingsItem;
+				item.Value = is_checked;
                 item.Change(is_checked);
 			}
 			
