@@ -448,7 +448,9 @@ namespace Lansalio.Droid
 							holder.CheckBox.CheckedChange += delegate(object sender, Android.Widget.CompoundButton.CheckedChangeEventArgs e) {
 								if (e.IsChecked) {
 									fragment.TrackLocation (latlng => {
-										row.Row.value = latlng;
+										if (holder.CheckBox.Checked) {
+											row.Row.value = latlng;
+										}
 									});
 								} else {
 									row.Row.value = null;
@@ -766,9 +768,9 @@ namespace Lansalio.Droid
 
 			public void OnLocationChanged (Android.Locations.Location location)
 			{
-				// Produces "lat,lng", for example "52.1,4.3". Formatting follows the current
-				// culture's ToString.
-				callback (String.Format ("{0},{1}", location.Latitude.ToString (), location.Longitude.ToString ()));
+				// Produces "lat,lng", for example "52.1,4.3". Formatting uses the invariant
+				// culture.
+				callback (String.Format ("{0},{1}", location.Latitude.ToString (System.Globalization.CultureInfo.InvariantCulture), location.Longitude.ToString (System.Globalization.CultureInfo.InvariantCulture)));
 			}
 
 			public void OnProviderDisabled (string provider)
