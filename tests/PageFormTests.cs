@@ -49,6 +49,10 @@ namespace LansaLio.Tests
 
             Tap("Call 311");
             Assert.Contains("  sent to another app: " + Android.Content.Intent.ActionView + " tel:311\n", Tap(Okay));
+            // No app takes a calendar link: the app says so.
+            Tap("Add to my calendar");
+            Assert.Contains("  dialog: Error | " + t.loc("app__badLink") + "\n", Tap(Okay));
+            Tap(Okay);
             // The transit app is not installed: its store page is offered.
             Tap("Brilelio Transit");
             Tap(Okay);

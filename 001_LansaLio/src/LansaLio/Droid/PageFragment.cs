@@ -354,7 +354,10 @@ namespace LansaLio.Droid
                     }
                     else
                     {
-                        throw new InvalidPageFieldException(search_term, "address");
+                        var fieldEx = new InvalidPageFieldException(search_term, "address");
+                        Config.Instance.HideHUD(Activity);
+                        Alert.ShowError(Activity, fieldEx.Message);
+                        setPushFocusField(fieldEx.Field);
                     }
 
                 }
@@ -511,7 +514,8 @@ namespace LansaLio.Droid
                 return;
             }
 
-            (this.Activity as RCActivity).DisableBack = Page.Options.NoMobileBack;
+            if (this.Activity is RCActivity rcActivity)
+                rcActivity.DisableBack = Page.Options.NoMobileBack;
 
             if (Page.Options.NeedsLocation)
             {
@@ -731,7 +735,14 @@ namespace LansaLio.Droid
                
                 var href_display = t.loc("app_external_browser_title");
                 Alert.ShowConfirmation(Activity, "", href_display, () => {
-                    this.StartActivity(new Intent(Intent.ActionView, Android.Net.Uri.Parse(href)));
+                    try
+                    {
+                        this.StartActivity(new Intent(Intent.ActionView, Android.Net.Uri.Parse(href)));
+                    }
+                    catch (ActivityNotFoundException)
+                    {
+                        Alert.ShowError(this.Activity, t.loc(error_str));
+                    }
                 });
                 
                 
