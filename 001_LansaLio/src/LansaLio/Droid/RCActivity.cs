@@ -140,12 +140,13 @@ namespace LansaLio.Droid {
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) {
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 
-            // Each granted entry fires the callback, so a request for two location permissions can
-            // invoke it twice.
+            // The location callback runs once, on the first granted entry, even when a request for
+            // two location permissions grants both.
             if (grantResults != null && grantResults.Length > 0) {
                 foreach (Permission grant in grantResults) {
                     if ((requestCode == RequestLocationId) && (grant == Android.Content.PM.Permission.Granted) && (LocationPermissionResultCb != null)) {
                         LocationPermissionResultCb();
+                        break;
                     }
 
                     if ((requestCode == RequestReadPhoneState) && (grant == Android.Content.PM.Permission.Granted) && (PhoneStatePermissionResultCb != null)) {
@@ -416,11 +417,13 @@ namespace LansaLio.Droid {
         public string getRealPathFromURI(Uri uri) {
             var result = "";
             if (ContentResolver != null) {
-                var cursor = ContentResolver.Query(uri, null, null, null, null);
+                using var cursor = ContentResolver.Query(uri, null, null, null, null);
                 if (cursor != null) {
-                    cursor.MoveToFirst();
+                    bool hasRow = cursor.MoveToFirst();
                     int idx = cursor.GetColumnIndex(MediaStore.Images.ImageColumns.Data);
-                    result = cursor.GetString(idx);
+                    if (hasRow && idx >= 0) {
+                        result = cursor.GetString(idx);
+                    }
                     cursor.Close();
                 }
             }
