@@ -159,7 +159,7 @@ namespace Lansalio.Droid
             // add fragment
             var fTransaction = SupportFragmentManager.BeginTransaction();
             fTransaction.Replace(Android.Resource.Id.Content, frag);
-            fTransaction.Commit();
+            fTransaction.CommitAllowingStateLoss();
 
             // Runs in every mode, including fullscreen where the bar is hidden.
             SupportActionBar.SetDisplayHomeAsUpEnabled(true);
