@@ -55,6 +55,11 @@ namespace LansaLio.Droid
 
             var activity = Activity;
 
+            // Clients are attached on every creation, so a view restored from saved state
+            // keeps the JS, scroll and link handling.
+            WebView.SetWebViewClient(new RowWebViewClient(Row, WebView, activity, CognitoNextPage, TabPageName));
+            WebView.SetWebChromeClient(new WebChromeClient());
+
             if (savedInstanceState == null)
             {
                 // A sign-in URL takes priority over the row's own link.
@@ -83,10 +88,6 @@ namespace LansaLio.Droid
                 {
                     WebView.LoadUrl(Row.Href);
                 }
-                // Clients are attached only on a fresh load, so a view restored from saved state
-                // keeps the default client and loses the JS, scroll and link handling.
-                WebView.SetWebViewClient(new RowWebViewClient(Row, WebView, activity, CognitoNextPage, TabPageName));
-                WebView.SetWebChromeClient(new WebChromeClient());
             }
             else
             {
@@ -250,7 +251,14 @@ namespace LansaLio.Droid
                     }
                 }
 
-                Activity.StartActivity(intent);
+                try
+                {
+                    Activity.StartActivity(intent);
+                }
+                catch (ActivityNotFoundException ex)
+                {
+                    Config.PlatformInstance.LogDebug("Error ${0}", ex);
+                }
             }
         }
 
