@@ -104,7 +104,7 @@ namespace LansaLio.Shared {
                 var boxLonLastOne = "";
                 var bLat = b[0];
                 var bLon = b[1];
-                if (Convert.ToDouble(bboxLat) < Convert.ToDouble(bLat))
+                if (Convert.ToDouble(bboxLat, System.Globalization.CultureInfo.InvariantCulture) < Convert.ToDouble(bLat, System.Globalization.CultureInfo.InvariantCulture))
                 {
                     bboxLonFirst = bboxLat;
                     boxLonLastOne = bLat;
@@ -114,7 +114,7 @@ namespace LansaLio.Shared {
                     bboxLonFirst = bLat;
                     boxLonLastOne = bboxLat;
                 }
-                if(Convert.ToDouble(bboxLon)< Convert.ToDouble(bLon))
+                if(Convert.ToDouble(bboxLon, System.Globalization.CultureInfo.InvariantCulture)< Convert.ToDouble(bLon, System.Globalization.CultureInfo.InvariantCulture))
                 {
                     bboxLat = bboxLon;
                     bbboxLat = bLon;
@@ -185,7 +185,7 @@ namespace LansaLio.Shared {
                
                 if (config.GeocodeFallbackGoogle && !config.Service.opts.disable_google_geocoder && config.Service.opts.geocoder_parcel_lookup_service.Equals("google")) {
                     GeocoderResponse result = await GeocodeGoogleAsync(search);
-                    if (config.Service.opts.fix_nb_routes && result.results.Count == 0) {
+                    if (config.Service.opts.fix_nb_routes && (result.results == null || result.results.Count == 0)) {
                         var regex = new Regex(@"(\d+) route (\d+)", RegexOptions.IgnoreCase);
                         if (regex.IsMatch(search)) {
                             result = await GeocodeGoogleAsync(regex.Replace(search, "$1 NB-$2"));
