@@ -22,7 +22,7 @@ namespace LansaLio.Shared
 			// Newlines must become spaces before the head, script and style removals below. Their
 			// ".*" patterns run without Singleline, so they would stop at the first line break and
 			// leave the rest of the block behind.
-			string html = source.Replace("\n", " ");
+			string html = source.Replace("\r", " ");
 			html = html.Replace("\n", " ");
 			html = html.Replace("\t", string.Empty);
 			// Collapses runs of spaces so the tag patterns below only have to allow single
@@ -44,21 +44,20 @@ namespace LansaLio.Shared
 			// pattern can match them literally.
 			html = System.Text.RegularExpressions.Regex.Replace(html, @"(<( )*(/)( )*script( )*>)", @"</script>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-			// Greedy, like the head removal: with several scripts, all text from the first opening
-			// tag to the last closing tag is removed.
-			html = System.Text.RegularExpressions.Regex.Replace(html, "(<script>).*(</script>)", string.Empty, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+			// Non-greedy, unlike the head removal: each script block is removed on its own.
+			html = System.Text.RegularExpressions.Regex.Replace(html, "(<script>).*?(</script>)", string.Empty, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
 			// remove all styles (prepare first by clearing attributes)
 			html = System.Text.RegularExpressions.Regex.Replace(html, "<( )*style([^>])*>", "<style>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 			html = System.Text.RegularExpressions.Regex.Replace(html, @"(<( )*(/)( )*style( )*>)", @"</style>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-			// Greedy across several style blocks, in the same way as the script removal.
-			html = System.Text.RegularExpressions.Regex.Replace(html, "(<style>).*(</style>)", string.Empty, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+			// Non-greedy across several style blocks, in the same way as the script removal.
+			html = System.Text.RegularExpressions.Regex.Replace(html, "(<style>).*?(</style>)", string.Empty, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
 			// insert tabs in spaces of <td> tags
 			html = System.Text.RegularExpressions.Regex.Replace(html, @"<( )*td([^>])*>", "\t", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
 			// insert line breaks in places of <BR> and <LI> tags
-			html = System.Text.RegularExpressions.Regex.Replace(html, @"<( )*br( )*>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+			html = System.Text.RegularExpressions.Regex.Replace(html, @"<( )*br( )*(/)?( )*>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 			// Only a bare "<li>" with optional spaces matches. "<li class=...>" is not turned into
 			// a newline here and is simply stripped by the catch-all below.
 			html = System.Text.RegularExpressions.Regex.Replace(html, @"<( )*li( )*>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
