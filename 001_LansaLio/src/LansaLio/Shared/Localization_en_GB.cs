@@ -15,7 +15,7 @@ namespace LansaLio.Shared {
 		/// <summary>
 		/// A new Java locale object is created on each access.
 		/// </summary>
-		public override Java.Util.Locale JavaLocale { get { return new Java.Util.Locale ("en-GB"); } }
+		public override Java.Util.Locale JavaLocale { get { return new Java.Util.Locale ("en", "GB"); } }
 		
 
 		/// <summary>

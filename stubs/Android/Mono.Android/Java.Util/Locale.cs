@@ -10,6 +10,10 @@ namespace Java.Util
             tag = language ?? "";
         }
 
+        public Locale(string language, string country) : this(language + "-" + country)
+        {
+        }
+
         public static Locale Us => new Locale("en-US");
 
         public string Language => tag.Split('-', '_')[0];
