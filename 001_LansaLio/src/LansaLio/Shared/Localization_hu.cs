@@ -188,7 +188,7 @@ namespace LansaLio.Shared
         { "app__or" , "Vagy"   } ,
         { "app_external_browser_title" , "Az alkalmazás meg lesz nyitva a külső böngészőben. Folytatja?"   } ,
         { "app_required_field_label" , "Ezeket a mezőket kötelező kitölteni"   } ,
-        { "app_enablePhonePermission" , "Pèmèt pèmisyon telefòn epi rafrechi aplikasyon an pou wè kat la"   } ,
+        { "app_enablePhonePermission" , "Engedélyezze a telefon engedélyt, és frissítse az alkalmazást a térkép megtekintéséhez"   } ,
         { "app_photo_limit_reached_title" , "Elérte a fényképek korlátját"   } ,
         { "app_photo_limit_reached_message" , "Legfeljebb {0} fotót csatolhat. Kérjük, töröljön egy fényképet, mielőtt másikat adna hozzá."   } ,
         { "app_photo_required_title" , "Kép szükséges"   } ,
