@@ -124,6 +124,17 @@ namespace LansaLio.Tests
         }
 
         [Fact]
+        public void TheWelcomeTellsTheTimeInTheChosenLanguage()
+        {
+            App.SetString("SELECTED_LANGUAGE", "km");
+            try {
+                Assert.Contains(Welcome, Launch());
+            } finally {
+                App.RemoveKey("SELECTED_LANGUAGE");
+            }
+        }
+
+        [Fact]
         public void WithNotificationsRefusedTheReminderIsStillMadeAndTheSettingsPageShowsItOffAndPointsToSettings()
         {
             lock (Application.Granted) {
