@@ -19,9 +19,9 @@ namespace LansaLio.Shared
         public override string BCP47 => "pt-BR";
         /// <summary>
         /// As with the Japanese class, each read of this property creates a fresh Java locale
-        /// object. The same string as the tag above is passed to the single-argument constructor.
+        /// object. The language and region of the tag above are passed as separate arguments.
         /// </summary>
-        public override Java.Util.Locale JavaLocale => new Java.Util.Locale("pt-BR");
+        public override Java.Util.Locale JavaLocale => new Java.Util.Locale("pt", "BR");
 
         /// <summary>
         /// The table is filled in full each time an instance is constructed; nothing is read lazily
