@@ -22,10 +22,9 @@ namespace LansaLio.Shared
 		{
 			get
 			{
-				// "zh-Hans" is passed as the language argument of the single-argument constructor,
-				// which takes a language code rather than parsing a full BCP 47 tag, so the
-				// resulting Java locale may not match what BCP47 reports.
-				return new Java.Util.Locale("zh-Hans");
+				// "zh-Hans" is parsed as a full BCP 47 tag, so the resulting Java locale has
+				// language "zh" and script "Hans", matching what BCP47 reports.
+				return Java.Util.Locale.ForLanguageTag("zh-Hans");
 			}
 		}
 

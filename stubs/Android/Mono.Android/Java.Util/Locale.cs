@@ -14,6 +14,8 @@ namespace Java.Util
         {
         }
 
+        public static Locale ForLanguageTag(string languageTag) => new Locale(languageTag);
+
         public static Locale Us => new Locale("en-US");
 
         public string Language => tag.Split('-', '_')[0];
