@@ -142,7 +142,7 @@ namespace LansaLio.Shared
         [EnumMember(Value = "photo_input")]
         PhotoInput,
 
-        [EnumMember(Value = "payment ")]
+        [EnumMember(Value = "payment")]
         Payment,
 
         [EnumMember(Value = "button")]
