@@ -189,7 +189,7 @@ namespace LansaLio.Shared
             var lookup_url = AppConfig.LANSALIO_BASE + AppConfig.API_PREFIX 
                 + "/api/lookup/" + address.location 
                 + ".json?address=" + Uri.EscapeDataString(address.formatted_address) 
-                + "&service=" + "210" 
+                + "&service=" + Config.PlatformInstance.Service.id 
                 + "&locale=" + Locale.Current.BCP47 
                 + "&include_message=email" 
                 + "&" + address.QueryComponents;
@@ -204,7 +204,7 @@ namespace LansaLio.Shared
                 + "/api/lookup/" + address.locationMapbox 
                 + ".json?address=" + Uri.EscapeDataString(address.formatted_address) 
                 + "&source=" + "mapbox.temp"
-                + "&service=" + "210" 
+                + "&service=" + Config.PlatformInstance.Service.id 
                 + "&locale=" + Locale.Current.BCP47 
                 + "&" + address.QueryComponents;
 
