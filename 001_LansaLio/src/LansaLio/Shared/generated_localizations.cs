@@ -29,7 +29,7 @@ namespace LansaLio.Shared
 			get {
 				// A new Java locale object is built on every read of this property. Callers that
 				// compare locales should compare by value, not by reference.
-				return new Java.Util.Locale("en-US");
+				return new Java.Util.Locale("en", "US");
 			}
 		}
 
