@@ -22,9 +22,9 @@ namespace Com.Mapbox.Geojson.Gson {
 
 		public override void Write (global::GoogleGson.Stream.JsonWriter p0, global::Java.Lang.Object p1)
 		{
-			// TransferLocalRef means the created list takes over p1's handle reference; p1 must be
+			// DoNotTransfer because p1 still owns its handle reference; p1 must be
 			// a Java list or the Java write call fails.
-			Write (p0, global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle (p1.Handle, JniHandleOwnership.TransferLocalRef));
+			Write (p0, global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle (p1.Handle, JniHandleOwnership.DoNotTransfer));
 		}
 
 		internal static IntPtr class_ref {
