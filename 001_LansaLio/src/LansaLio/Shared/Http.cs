@@ -146,9 +146,9 @@ namespace LansaLio.Shared
 
             var result = await this.ReadResponse(response);
 
-            // The cache file is written only after ReadResponse succeeds, so error bodies that
-            // throw are never cached.
-            if (cache_file != null)
+            // The cache file is written only for a successful response, so error bodies, also the
+            // 404 and 403 bodies that ReadResponse hands back, are never cached.
+            if (cache_file != null && response.IsSuccessStatusCode)
             {
                 this.mConfig.WriteFile(cache_file, result);
             }
