@@ -126,6 +126,7 @@ namespace LansaLio.Tests
             Assert.Equal(before, Sent("report_problem"));
 
             Type("Name*", "Pat Doe");
+            Type("Unit number", "");
             Tap("+");
             var screen = Tap("Submit");
             var sent = LastSent("report_problem");

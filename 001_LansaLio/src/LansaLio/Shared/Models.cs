@@ -518,7 +518,7 @@ namespace LansaLio.Shared
                         if (value == null) {
                             value = 0;
                         }
-                        if (row.ClearZero && (Convert.ToInt32(value) == 0)) {
+                        if (row.ClearZero && (String.IsNullOrEmpty(value.ToString()) || Convert.ToInt32(value) == 0)) {
 
                             if (Data.ContainsKey(row.Field)) {
                                 Data.Remove(row.Field);
