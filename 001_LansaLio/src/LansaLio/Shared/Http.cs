@@ -259,15 +259,15 @@ namespace LansaLio.Shared
             return await this.ReadResponse(response);
         }
 
-        public void Delete(string url)
+        public async Task Delete(string url)
         {
             var client = this.GetClientForUrl(url);
 
             try
             {
-                // Fire-and-forget: the task is not awaited, so failures after the call starts
-                // never reach this catch and there is no logout on them.
-                client.DeleteAsync(url);
+                // Awaited, so failures after the call starts reach this catch and log out on a
+                // protocol error.
+                await client.DeleteAsync(url);
             }
             catch (Exception ex)
             {

@@ -363,9 +363,9 @@ namespace LansaLio.Shared
                     action_result = await config.Http.Put(AppConfig.LANSALIO_BASE + AppConfig.API_PREFIX + url, JsonConvert.SerializeObject(data));
                     break;
                 case PageRowButtonAction.Delete:
-                    // Delete is not awaited, so the result is always null and errors from the
-                    // request are not observed here.
-                    config.Http.Delete(AppConfig.LANSALIO_BASE + AppConfig.API_PREFIX + url);
+                    // Delete is awaited, so the next page loads after the request has finished;
+                    // the result stays null.
+                    await config.Http.Delete(AppConfig.LANSALIO_BASE + AppConfig.API_PREFIX + url);
                     break;
                 // Next needs a next page in the options; otherwise the submit fails with
                 // MissingFieldException.
