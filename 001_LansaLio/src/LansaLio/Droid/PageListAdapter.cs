@@ -2379,7 +2379,9 @@ namespace LansaLio.Droid
 						holder.CheckBox.CheckedChange += (sender, e) => {
 							if (e.IsChecked) {
 								Fragment.LocationManager.TrackLocation((string location) => {
-									item.Row.Value = location;
+									if (holder.CheckBox.Checked) {
+										item.Row.Value = location;
+									}
 								});
 							} 
 							else 
