@@ -30,7 +30,7 @@ namespace LansaLio.Shared
 		/// </summary>
 		public override Java.Util.Locale JavaLocale {
 			get {
-				return new Java.Util.Locale(this.BCP47);
+				return Java.Util.Locale.ForLanguageTag(this.BCP47);
 			}
 		}
 
