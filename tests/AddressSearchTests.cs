@@ -10,7 +10,7 @@ using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
-    // J2, J5, J6, J12, J17: from the launcher, as a user taps and types.
+    // Address search and the place it confirms: from the launcher, as a user taps and types.
     [Collection("UI")]
     public class AddressSearchTests
     {

@@ -12,7 +12,7 @@ using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
-    // Server pages, forms, photos and location (J4, J7, J8, J9, J10, J16), tapped and typed as a user does.
+    // Server pages, forms, photos and location, tapped and typed as a user does.
     [Collection("UI")]
     public class PageFormTests
     {

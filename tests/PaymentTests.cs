@@ -15,7 +15,7 @@ using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
-    // J13: pay by card on the server's pay_fee form; the card processor's stand-in declines unless the test sets its token.
+    // Pay by card on the server's pay_fee form; the card processor's stand-in declines unless the test sets its token.
     [Collection("UI")]
     public class PaymentTests
     {

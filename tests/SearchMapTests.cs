@@ -8,7 +8,7 @@ using Config = LansaLio.Droid.Config;
 
 namespace LansaLio.Tests
 {
-    // J11 (page search) and J14 (maps), from the launcher as a user goes.
+    // Page search and maps, from the launcher as a user goes.
     [Collection("UI")]
     public class SearchMapTests
     {

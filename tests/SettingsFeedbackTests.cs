@@ -18,7 +18,7 @@ using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
-    // J16 (UPDATE_LANGUAGE, OPEN_SETTINGS), J17, J20, J21 and the error reports, from the launcher as a user goes.
+    // Language and phone settings, developer settings, Play Services, rating feedback and the error reports, from the launcher as a user goes.
     [Collection("UI")]
     public class SettingsFeedbackTests
     {

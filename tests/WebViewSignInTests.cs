@@ -11,7 +11,7 @@ using static LansaLio.Tests.Ui;
 
 namespace LansaLio.Tests
 {
-    // J15: web view rows and sign-in through the service's hosted sign-in pages (the sign-in stand-in beside stubs/Server).
+    // Web view rows and sign-in through the service's hosted sign-in pages (the sign-in stand-in beside stubs/Server).
     [Collection("UI")]
     public class WebViewSignInTests : IDisposable
     {

@@ -1,4 +1,4 @@
-// Stand-in for the app's own backend API (JOBS.md A1..A13) and the S3 upload it hands out: every answer is computed from data/*.json and the request.
+// Stand-in for the app's own backend API and the S3 upload it hands out: every answer is computed from data/*.json and the request.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -66,7 +66,7 @@ namespace LansaLio.Server
         {
             const string svcPath = "/api/areas/{area}/services/{svc}";
 
-            // A1, A2, A3: the service, its texts, the own address lookup.
+            // The service, its texts, the own address lookup.
             app.MapGet(svcPath + ".json", (string area, string svc) =>
                 st.Service(area, svc) is { } s ? Json(s) : NotFound($"service {svc} of {area}"));
             app.MapGet(svcPath + "/strings/{locale}", (string area, string svc, string locale) =>
@@ -74,7 +74,7 @@ namespace LansaLio.Server
             app.MapGet(svcPath + "/address-suggest", (HttpRequest r, string area, string svc) =>
                 st.Service(area, svc) == null ? NotFound($"service {svc} of {area}") : Json(st.AddressSuggest(r.Query["q"].ToString(), area)));
 
-            // A4: a place by id, by parcel, or the nearest one to a point.
+            // A place by id, by parcel, or the nearest one to a point.
             app.MapGet("/api/places/{id}/services/{svc}", (string id, string svc) =>
                 st.PlaceById(id) is { } p && S(p["service_id"]) == svc ? Json(st.PlaceJson(p)) : Msg(404, $"No place {id} for service {svc}"));
             // A parcel is found whatever service asks: the place comes with its own service.
@@ -87,7 +87,7 @@ namespace LansaLio.Server
                 return st.PlaceNear(ll[0], ll[1]) is { } p ? Json(st.PlaceJson(p)) : Msg(404, $"No service at {ll[0]},{ll[1]}");
             });
 
-            // A5, A6: pages ("name" or "name:{json}") and their validation.
+            // Pages ("name" or "name:{json}") and their validation.
             app.MapGet(svcPath + "/pages/{loc}/{**rest}", (HttpRequest r, string loc, string rest) =>
             {
                 rest = rest.Replace("%2F", "/").Replace("%2f", "/");
@@ -158,10 +158,10 @@ namespace LansaLio.Server
                 return Json(page, S(page["msg"]) == null ? 200 : 404);
             });
 
-            // A9: page suggestions from titles and synonyms.
+            // Page suggestions from titles and synonyms.
             app.MapGet(svcPath + "/pages", (HttpRequest r) => Json(st.PageSuggest(r.Query["suggest"], r.Query["set"])));
 
-            // A8: attachment records, the S3 upload they point at, and marking them uploaded.
+            // Attachment records, the S3 upload they point at, and marking them uploaded.
             app.MapPost(svcPath + "/feedback/attachments", async (HttpRequest r, string area, string svc) =>
             {
                 var b = await Body(r);
@@ -203,7 +203,7 @@ namespace LansaLio.Server
                 return Results.Ok();
             });
 
-            // A10, A11: logins metric; map points nearest the device.
+            // Logins metric; map points nearest the device.
             app.MapPost("/api/metrics/{area}/services/{svc}/logins", async (HttpRequest r) =>
             {
                 if (!r.HasFormContentType)
@@ -219,7 +219,7 @@ namespace LansaLio.Server
                 return Json(new JsonObject { ["type"] = "map", ["points"] = st.Points(at[0], at[1], limit) });
             });
 
-            // A12: reminders, kept in memory.
+            // Reminders, kept in memory.
             app.MapPost("/api/reminders", async (HttpRequest r) =>
             {
                 var b = await Body(r);
@@ -260,7 +260,7 @@ namespace LansaLio.Server
                 lock (st) return st.Reminders.Remove(id) ? Results.NoContent() : NotFound("reminder " + id);
             });
 
-            // A13: the client record of an app instance.
+            // The client record of an app instance.
             const string clientPath = "/api/services/{svc}/clients/{id}";
             app.MapGet(clientPath, (string id) =>
             {
@@ -285,7 +285,7 @@ namespace LansaLio.Server
                 lock (st) return st.Clients.Remove(id) ? Results.NoContent() : Msg(404, "No client " + id);
             });
 
-            // A7: a form's POST/PUT/DELETE to its url: checked by the page's rules, stored, answered with what comes next.
+            // A form's POST/PUT/DELETE to its url: checked by the page's rules, stored, answered with what comes next.
             app.MapMethods("/{**path}", new[] { "POST", "PUT", "DELETE" }, async (HttpRequest r) =>
             {
                 var (name, page) = st.FormFor(r.Path.Value);
