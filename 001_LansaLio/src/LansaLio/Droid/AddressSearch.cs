@@ -153,12 +153,12 @@ namespace LansaLio.Droid
                                 // alert.
                                 if (results != null && results.status == "OK" && results.results.Count > 0 && results.results[0].formatted_address.Equals(text))
                                 { 
-                                foreach(var addy in results?.results)
+                                foreach(var result in results?.results)
 							{
 
-                                if (addy.QualifierId != null)
+                                if (result.QualifierId != null)
                                 {
-                                    Config.Instance.QualifierId = addy.QualifierId;
+                                    Config.Instance.QualifierId = result.QualifierId;
 
                                     var nextPage = "place_calendar";
 

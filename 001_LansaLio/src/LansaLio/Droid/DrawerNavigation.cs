@@ -204,10 +204,10 @@ namespace LansaLio.Droid
         {
             // The menu fragment is found by the same tag it was added under in LoadNavigation. If
             // it is not present, nothing is refreshed.
-            var scheduleFragment = _navigationActivity.SupportFragmentManager.FindFragmentByTag(Config.Instance.Service.AppNavigationPage);
-            if (scheduleFragment != null)
+            var navigationFragment = _navigationActivity.SupportFragmentManager.FindFragmentByTag(Config.Instance.Service.AppNavigationPage);
+            if (navigationFragment != null)
             {
-                (scheduleFragment as AppNavigationFragment)?.RefreshAsync(true, false);
+                (navigationFragment as AppNavigationFragment)?.RefreshAsync(true, false);
             }
             if (!string.IsNullOrEmpty(nextpage))
             {

@@ -191,8 +191,8 @@ namespace LansaLio.Droid
         async private Task StartWithPlace(string place_id)
         {
             var place = await Place.Load(place_id, Config.Instance);
-            var area = await Config.Instance.GetServiceAsync();
-            if (place.Exists && place.IsInArea(area.area))
+            var service = await Config.Instance.GetServiceAsync();
+            if (place.Exists && place.IsInArea(service.area))
             {
                 Config.Instance.Place = place;
 
@@ -256,10 +256,10 @@ namespace LansaLio.Droid
         private async Task SetupNotifications()
         {
             Place place = await Config.Instance.GetPlaceAsync(false);
-            var area = await Config.Instance.GetServiceAsync();
+            var service = await Config.Instance.GetServiceAsync();
             // Push registration only happens for a place that exists and lies in the current
             // service area.
-            if (place.Exists && place.IsInArea(area.area))
+            if (place.Exists && place.IsInArea(service.area))
             {
                 Config.Instance.RegisterPush(this);
 
@@ -272,24 +272,24 @@ namespace LansaLio.Droid
             if (!Config.Instance.BoolForKey(SHOWN_NOTIFY_WELCOME)) {
                 
                 if (Config.Instance.GooglePlayAvailable) {
-                    string timeZoneMessage;
+                    string reminderMessage;
                     
                     // if there is no next_event for this place, the time is not told
                     if (place.next_event == null) {
-                        timeZoneMessage = t.loc("app__nowSetUpReminders");
+                        reminderMessage = t.loc("app__nowSetUpReminders");
                     } else {
                         // The day and time a new reminder is created with (Config.RegisterNotify):
                         // day offset 0 is the day of collection, -1 the day before.
                         var notifyTime = DateTime.Parse(Config.Instance.StringForKey("default_notification_time", "18:00")).ToShortTimeString();
                         if (Config.Instance.StringForKey("default_notification_day", "-1") == "0") {
-                            timeZoneMessage = t.loc("app__nowSetUpDayOf__Time", notifyTime);
+                            reminderMessage = t.loc("app__nowSetUpDayOf__Time", notifyTime);
                         }
                         else {
-                            timeZoneMessage = t.loc("app__nowSetUpDayBefore__Time", notifyTime);
+                            reminderMessage = t.loc("app__nowSetUpDayBefore__Time", notifyTime);
                         }
                     }
                     
-                    Config.Instance.ShowToast(this, timeZoneMessage + " " + t.loc("app__howToStop"));
+                    Config.Instance.ShowToast(this, reminderMessage + " " + t.loc("app__howToStop"));
                 } else {
                     Config.Instance.ShowToast(this, t.loc("app__NoGooglePlay"));
                 }

@@ -293,12 +293,12 @@ namespace LansaLio.Droid
                 }
 
 
-                int exp_date = int.TryParse(exp_m, out exp_date) ? exp_date : 0;
+                int expMonth = int.TryParse(exp_m, out expMonth) ? expMonth : 0;
                 int exp_year = int.TryParse(exp_y, out exp_year) ? exp_year : 0;
 
                 var card = new Card(
                         e.PaymentInformation["card_number"].ToString(),
-                        expMonth: exp_date,
+                        expMonth: expMonth,
                         expYear : exp_year,
                         e.PaymentInformation["card_cvc"].ToString());
              　 

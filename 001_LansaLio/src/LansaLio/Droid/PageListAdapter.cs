@@ -262,7 +262,7 @@ namespace LansaLio.Droid
 					// The list view is hidden because the map view is added straight into
 					// mapLayout rather than shown through the adapter.
 					Fragment.ListView.Visibility = ViewStates.Gone;
-					var mapCrew = new LinearLayout.LayoutParams(
+					var mapLayoutParams = new LinearLayout.LayoutParams(
 					   ViewGroup.LayoutParams.MatchParent,
 					   ViewGroup.LayoutParams.MatchParent);
 
@@ -273,7 +273,7 @@ namespace LansaLio.Droid
 
 					RelativeLayout mapLayout = Fragment.View.FindViewById<RelativeLayout>(Resource.Id.relativeLayoutMap);
 
-					mapLayout.AddView(row, mapCrew);
+					mapLayout.AddView(row, mapLayoutParams);
 
 					if (Page.Options.Map.ToolTip != null)
 					{
@@ -1152,7 +1152,7 @@ namespace LansaLio.Droid
 
 			// The source id must match the source id given to the SymbolLayer below, or the labels
 			// are not drawn.
-			var hoburgSource = new GeoJsonSource("poi_source_id", Com.Mapbox.Geojson.FeatureCollection.FromFeatures(singlePointList));
+			var poiSource = new GeoJsonSource("poi_source_id", Com.Mapbox.Geojson.FeatureCollection.FromFeatures(singlePointList));
 
 			// Style the icons
 			Color colorMap;
@@ -1168,7 +1168,7 @@ namespace LansaLio.Droid
 			MapboxMap.SetStyle(
 				new Com.Mapbox.Mapboxsdk.Maps.Style.Builder()
 				.FromUrl("mapbox://styles/mapbox/streets-v11")
-				.WithSource(hoburgSource)
+				.WithSource(poiSource)
 				.WithLayer(
 					new SymbolLayer("layel_id", "poi_source_id")
 					.WithProperties(
@@ -1406,9 +1406,9 @@ namespace LansaLio.Droid
 				case WizardPage.WizardSetSearchAndList:
 					if (!string.IsNullOrEmpty(Config.Instance.Service.opts.address_bar_on_click))
 					{
-						string routePageName = NavigationFactory.AppNavigation.GetSelectedTab();
+						string selectedTabName = NavigationFactory.AppNavigation.GetSelectedTab();
 						// The current tab is stored so the route page can come back to it.
-						Config.Instance.SetString("tab_selected_name", routePageName);
+						Config.Instance.SetString("tab_selected_name", selectedTabName);
 						NavigationFactory.AppNavigation.ShowNextPage(Config.Instance.Service.opts.address_bar_on_click);
 					}
 					else
@@ -1806,8 +1806,8 @@ namespace LansaLio.Droid
 						for (var i = 0; i < item.Row.Actions.Count; i++)
 						{
 							var row = item.Row.Actions[i];
-							View view_inviter = inflater.Inflate(Resource.Layout.row_contact_item_layout, holder.ContactHorizontalLayout, false);
-							RelativeLayout square = (RelativeLayout)view_inviter.FindViewById<RelativeLayout>(Resource.Id.square);
+							View contactItemView = inflater.Inflate(Resource.Layout.row_contact_item_layout, holder.ContactHorizontalLayout, false);
+							RelativeLayout square = (RelativeLayout)contactItemView.FindViewById<RelativeLayout>(Resource.Id.square);
 							RelativeLayout circle = square.FindViewById<RelativeLayout>(Resource.Id.circleColor);
 
 							ImageView circlecolor = square.FindViewById<ImageView>(Resource.Id.circlecolor);
@@ -1825,7 +1825,7 @@ namespace LansaLio.Droid
 
 							};
 
-							holder.ContactHorizontalLayout.AddView(view_inviter);
+							holder.ContactHorizontalLayout.AddView(contactItemView);
 
 						}
 
@@ -2414,9 +2414,9 @@ namespace LansaLio.Droid
 						item.Row.ImageGetter = async () => {
 							foreach (SelectedImageInfo selectedInfo in Utility.selectedImages[item.Row.Field])
 							{
-								string keyCode = await Activity.UploadImagAndRetrieveUUID(selectedInfo.imagePath, selectedInfo.imageSize, selectedInfo.imageUri);
+								string imageUuid = await Activity.UploadImageAndRetrieveUUID(selectedInfo.imagePath, selectedInfo.imageSize, selectedInfo.imageUri);
 
-								Utility.imagesUUID[item.Row.Field].Add(keyCode);
+								Utility.imagesUUID[item.Row.Field].Add(imageUuid);
 							}
 
 							return Utility.imagesUUID[item.Row.Field];

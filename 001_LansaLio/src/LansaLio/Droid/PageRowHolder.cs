@@ -426,11 +426,11 @@ namespace LansaLio.Droid {
                         TypefaceSpan typefaceSpan = new TypefaceSpan(Typeface.CreateFromAsset(Activity.Assets, "Fonts/OpenSans-SemiBoldItalic.ttf"));
                         // The marker glyph is added as its own span with its own typeface, so it
                         // can render in that font separately from the address text.
-                        SpannableString subreddit = new SpannableString("\uf08d");
-                        subreddit.SetSpan(typefaceSpan, 0, subreddit.Length(), SpanTypes.ExclusiveExclusive);
+                        SpannableString markerGlyph = new SpannableString("\uf08d");
+                        markerGlyph.SetSpan(typefaceSpan, 0, markerGlyph.Length(), SpanTypes.ExclusiveExclusive);
 
                         // concat formatted spans
-                        mapAddress.TextFormatted = Android.Text.TextUtils.ConcatFormatted(value.FormattedText, subreddit);
+                        mapAddress.TextFormatted = Android.Text.TextUtils.ConcatFormatted(value.FormattedText, markerGlyph);
                         mapAddress.Visibility = ViewStates.Visible;
 
                     }

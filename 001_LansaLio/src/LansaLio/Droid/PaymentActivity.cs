@@ -31,7 +31,7 @@ namespace LansaLio.Droid
 		private Card CustomerCard;
 		private TextInputEditText Email;
 		private CheckBox Remember;
-		TextInputLayout emaiLayout;
+		TextInputLayout emailLayout;
 		private Android.Content.Context mContext;
 
 		protected override void OnCreate(Bundle savedInstanceState)
@@ -51,7 +51,7 @@ namespace LansaLio.Droid
 			mCardInputWidget = FindViewById<CardMultilineWidget>(Resource.Id.card_input_widget);
 			Email = FindViewById<TextInputEditText>(Resource.Id.email);
 			payItem = FindViewById<Button>(Resource.Id.pay_item);
-			emaiLayout = FindViewById<TextInputLayout>(Resource.Id.email_container);
+			emailLayout = FindViewById<TextInputLayout>(Resource.Id.email_container);
 
 			stripe_api_key = Intent.GetStringExtra("api_key");
 			payment_amount = Intent.GetStringExtra("payment_amount");
@@ -61,7 +61,7 @@ namespace LansaLio.Droid
 			Email.TextChanged += (sender, e) =>
 			{
 				// Clears any validation message as soon as the user edits the email.
-				emaiLayout.Error = "";
+				emailLayout.Error = "";
 			};
 
 			var culture = new System.Globalization.CultureInfo(LansaLio.Shared.Locale.Current.BCP47);
@@ -111,19 +111,19 @@ namespace LansaLio.Droid
             CustomerCard = mCardInputWidget.Card;
             Config.Instance.ShowProgressHUD(this, null);
 
-            emaiLayout.Error = "";
+            emailLayout.Error = "";
             if (CustomerCard == null)
             {
                 Toast.MakeText(ApplicationContext, "Invalid card data", ToastLength.Long).Show();
             }
             if (!IsValidEmail(Email.Text))
             {
-                emaiLayout.Error = "Enter valid email";
+                emailLayout.Error = "Enter valid email";
                 Config.Instance.HideHUD(this);
             }
 			if (string.IsNullOrEmpty(Email.Text))
             {
-				emaiLayout.Error = "Field can't be empty";
+				emailLayout.Error = "Field can't be empty";
                 Config.Instance.HideHUD(this);
             }
 			// The checks above only set messages. This combined condition alone decides whether a

@@ -432,7 +432,7 @@ namespace LansaLio.Droid {
 
        
        
-        public async Task<string> UploadImagAndRetrieveUUID(string photoPath, int byteArray, Uri uri)
+        public async Task<string> UploadImageAndRetrieveUUID(string photoPath, int fileSize, Uri uri)
         {
             try
             {
@@ -441,22 +441,22 @@ namespace LansaLio.Droid {
                 var photoPathArr = photoPath.Split("/");
 
                 string imageName = photoPathArr[photoPathArr.Length - 1];
-                AttachmentsFeedbackUpload attachedmentData = await Page.PostAttachmentInfoAndGetAWSData(Config.Instance, byteArray, imageName);
+                AttachmentsFeedbackUpload attachmentData = await Page.PostAttachmentInfoAndGetAWSData(Config.Instance, fileSize, imageName);
                 var mimeType = getMimeType(uri);
                 // Upload uses the temporary credentials, bucket, region and key returned by the
                 // attachment info call.
-                await UploadToS3AndRetrieveURL(// access key
-                    attachedmentData.s3_creds.accessKeyId,
-                    attachedmentData.s3_creds.secretAccessKey,
-                    attachedmentData.s3_bucket,
-                    attachedmentData.s3_region,
-                    attachedmentData.s3_creds.sessionToken,
+                await UploadToS3(// access key
+                    attachmentData.s3_creds.accessKeyId,
+                    attachmentData.s3_creds.secretAccessKey,
+                    attachmentData.s3_bucket,
+                    attachmentData.s3_region,
+                    attachmentData.s3_creds.sessionToken,
                     photoPath,
-                    attachedmentData.s3_path,
+                    attachmentData.s3_path,
                     mimeType);
                 // Only after the S3 upload succeeds is the attachment marked uploaded.
-                await Page.PutAttachmentUploaded(Config.Instance, attachedmentData.uuid);
-                return attachedmentData.uuid;
+                await Page.PutAttachmentUploaded(Config.Instance, attachmentData.uuid);
+                return attachmentData.uuid;
             } catch (AttachingImageException)
             {
                 RunOnUiThread(() => {
@@ -470,7 +470,7 @@ namespace LansaLio.Droid {
             
         }
 
-        public async Task UploadToS3AndRetrieveURL(string accessKey, string secretKey, string bucketName, string regionName, string sessionToken, string filePath, string imageName, string mimeType) {
+        public async Task UploadToS3(string accessKey, string secretKey, string bucketName, string regionName, string sessionToken, string filePath, string objectKey, string mimeType) {
             try {
                 var region = RegionEndpoint.GetBySystemName(regionName);
                 AmazonS3Client client = new AmazonS3Client(accessKey, secretKey, sessionToken, region);
@@ -478,7 +478,7 @@ namespace LansaLio.Droid {
                     BucketName = bucketName,
                     ContentType = mimeType,
                     FilePath = filePath,
-                    Key = imageName
+                    Key = objectKey
                 };
                 await client.PutObjectAsync(request);
             } catch (AmazonS3Exception s3_e) {

@@ -24,10 +24,10 @@ namespace LansaLio.Droid
         string NextPage;
         string PaymentsAmount;
 
-        public StripeCallBack(Activity activity, Dictionary<string, object> paymentInformatiton, Shared.Page page, string nextPage, string paymentsAmount)
+        public StripeCallBack(Activity activity, Dictionary<string, object> paymentInformation, Shared.Page page, string nextPage, string paymentsAmount)
         {
             Activity = activity;
-            PaymentInformation = paymentInformatiton;
+            PaymentInformation = paymentInformation;
             Page = page;
             NextPage = nextPage;
             PaymentsAmount = paymentsAmount;

@@ -706,11 +706,11 @@ namespace LansaLio.Shared
                     }
                     else
                     {
-                        var test = StringForKey("default_notification_day","-1") ?? "-1";
+                        var storedDay = StringForKey("default_notification_day","-1") ?? "-1";
                         // A non-numeric stored day falls back to -1. For example, "-2" parses to
                         // -2 and "abc" gives -1.
-                        int dOffset = Int32.TryParse(test, out dOffset) ? dOffset : -1;
-                        createBody.DayOffset = dOffset;
+                        int dayOffset = Int32.TryParse(storedDay, out dayOffset) ? dayOffset : -1;
+                        createBody.DayOffset = dayOffset;
                         createBody.TimeOfDay = StringForKey("default_notification_time", "18:00") ?? "18:00";
                     }
 

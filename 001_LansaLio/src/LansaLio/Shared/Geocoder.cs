@@ -97,40 +97,41 @@ namespace LansaLio.Shared {
                 var bString = boundParts[1];
                 var a = aString.Split(',');
                 var b = bString.Split(',');
-                var bboxLat = a[0];
-                var bboxLon = a[1];
-                var bbboxLat = "";
-                var bboxLonFirst = "";
-                var boxLonLastOne = "";
+                var aLat = a[0];
+                var aLon = a[1];
+                var minLon = "";
+                var maxLon = "";
+                var minLat = "";
+                var maxLat = "";
                 var bLat = b[0];
                 var bLon = b[1];
-                if (Convert.ToDouble(bboxLat, System.Globalization.CultureInfo.InvariantCulture) < Convert.ToDouble(bLat, System.Globalization.CultureInfo.InvariantCulture))
+                if (Convert.ToDouble(aLat, System.Globalization.CultureInfo.InvariantCulture) < Convert.ToDouble(bLat, System.Globalization.CultureInfo.InvariantCulture))
                 {
-                    bboxLonFirst = bboxLat;
-                    boxLonLastOne = bLat;
+                    minLat = aLat;
+                    maxLat = bLat;
                 }
                 else
                 {
-                    bboxLonFirst = bLat;
-                    boxLonLastOne = bboxLat;
+                    minLat = bLat;
+                    maxLat = aLat;
                 }
-                if(Convert.ToDouble(bboxLon, System.Globalization.CultureInfo.InvariantCulture)< Convert.ToDouble(bLon, System.Globalization.CultureInfo.InvariantCulture))
+                if(Convert.ToDouble(aLon, System.Globalization.CultureInfo.InvariantCulture)< Convert.ToDouble(bLon, System.Globalization.CultureInfo.InvariantCulture))
                 {
-                    bboxLat = bboxLon;
-                    bbboxLat = bLon;
+                    minLon = aLon;
+                    maxLon = bLon;
                 }
                 else
                 {
-                    bboxLat = bLon;
-                    bbboxLat = bboxLon;
+                    minLon = bLon;
+                    maxLon = aLon;
                 }
 
 
                 var list = new List<string>();
-                list.Add(bboxLat);
-                list.Add(bboxLonFirst);
-                list.Add(bbboxLat);
-                list.Add(boxLonLastOne);
+                list.Add(minLon);
+                list.Add(minLat);
+                list.Add(maxLon);
+                list.Add(maxLat);
                 list.RemoveAll(part => part == null);
                 string bbox_string = string.Join(",", list);
                 url = string.Format("{0}/geocoding/v5/mapbox.places/{1}.json?&access_token={2}&types=address&bbox={3}&autocomplete=true&language=en",
@@ -541,9 +542,9 @@ namespace LansaLio.Shared {
                 {
                     return null;
                 }
-                double lat1 = geometry.coordinates[1];
-                double lat2 = geometry.coordinates[0];
-                return lat1.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + lat2.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                double lat = geometry.coordinates[1];
+                double lng = geometry.coordinates[0];
+                return lat.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + lng.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 

@@ -107,10 +107,10 @@ namespace LansaLio.Shared
 			//Collapse tabs following a newline into a single tab.
 			html = System.Text.RegularExpressions.Regex.Replace(html, @"(\n)(\t)+", "\n\t", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 			//Decrease repeated lines down to max of two.
-			var substituteForTripleSpace = "\n\n\n";
+			var newlineRun = "\n\n\n";
             // Runs of more than four tabs are cut back to four, while newlines are cut back to
             // two.
-            var substituteForFiveTabs = "\t\t\t\t\t";
+            var tabRun = "\t\t\t\t\t";
             // The bound is re-read each pass, and html shrinks as it goes. Each pass also
             // lengthens both search strings by one, so the work per pass grows with the length of
             // the text.
@@ -119,10 +119,10 @@ namespace LansaLio.Shared
                 // Replace is non-overlapping. Five newlines become "\n\n" + "\n\n", so four are
                 // left, and later passes never shrink them further because the pattern has already
                 // grown longer.
-                html = html.Replace(substituteForTripleSpace, "\n\n");
-                html = html.Replace(substituteForFiveTabs, "\t\t\t\t");
-                substituteForTripleSpace += "\n";
-                substituteForFiveTabs += "\t";
+                html = html.Replace(newlineRun, "\n\n");
+                html = html.Replace(tabRun, "\t\t\t\t");
+                newlineRun += "\n";
+                tabRun += "\t";
             }
             return html;
 		}

@@ -411,8 +411,8 @@ namespace LansaLio.Shared
 
             // Merge payment data
             if (Payment_Data != null && Payment_Data.Count > 0) {
-                foreach (var t in Payment_Data) {
-                    Data[t.Key] = t.Value;
+                foreach (var pair in Payment_Data) {
+                    Data[pair.Key] = pair.Value;
                     
                 }
             }

@@ -62,15 +62,15 @@ namespace LansaLio.Droid.Helpers
         private void fnShowCustomAlertDialog(PageGeoCoordinates markerInfo)
         {
             var view = _layoutInflater.Inflate(Resource.Layout.layout_map_infowindow,null);
-            var builder = new AlertDialog.Builder(activity).Create();
-            builder.SetView(view);
+            var dialog = new AlertDialog.Builder(activity).Create();
+            dialog.SetView(view);
             // Only the cancel button or an action button closes the dialog; touching outside does
             // not.
-            builder.SetCanceledOnTouchOutside(false);
+            dialog.SetCanceledOnTouchOutside(false);
             
            view.FindViewById<Button>(Resource.Id.dialog_title_cancel).Click+=(a, d) =>
            {
-               builder.Dismiss();
+               dialog.Dismiss();
            };
 
            view.FindViewById<TextView>(Resource.Id.dialog_title_text).Text = markerInfo.Label;
@@ -88,14 +88,14 @@ namespace LansaLio.Droid.Helpers
                button.Click += (a, d) =>
                {
                    
-                   builder.Dismiss();
+                   dialog.Dismiss();
                    NavigationFactory.AppNavigation.ShowNextPage(markerOption.Page);
                };
                buttonContainer.AddView(button);
            }
             
 
-           builder.Show();
+           dialog.Show();
         }
     }
 }
