@@ -67,7 +67,7 @@ namespace LansaLio.Droid
 			// not a Search page and an RCActivity is present.
 			for (var index = 0; index < adapter.Count; index++)
 			{
-				var row = ((PageDisplayListItem)adapter[index]).Row;
+				var row = adapter[index].Row;
 				if (row != null)
 				{
 					SelectItem(index);

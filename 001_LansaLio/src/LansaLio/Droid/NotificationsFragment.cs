@@ -177,7 +177,7 @@ namespace LansaLio.Droid
 				// The checkbox handler is attached only when a fresh view is inflated, so a
 				// recycled view keeps the handler bound to the position it was first built for.
 				if (view == null) {
-					view = ((Activity)context).LayoutInflater.Inflate (ViewTypes [GetItemViewType (position)], null);
+					view = context.LayoutInflater.Inflate (ViewTypes [GetItemViewType (position)], null);
 
 					if (item.Type == SettingsType.CHECKBOX) {
 						CheckBox check_box = view.FindViewById<CheckBox> (Android.Resource.Id.Checkbox);

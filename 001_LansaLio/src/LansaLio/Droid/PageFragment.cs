@@ -268,7 +268,7 @@ namespace LansaLio.Droid
                 }
                 else
                 {
-                    (Activity as Activity).OnBackPressed();
+                    Activity.OnBackPressed();
                     adapter.FetchLocationMapbox();
                 }
                 

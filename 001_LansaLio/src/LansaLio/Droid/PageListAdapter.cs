@@ -981,9 +981,7 @@ namespace LansaLio.Droid
 			matrix.SetRectToRect(new RectF(0, 0, originalBitmap.Width, originalBitmap.Height),
 			new RectF(0, 0, displayMetrics.WidthPixels, displayMetrics.HeightPixels / 4f), Matrix.ScaleToFit.Center);
 
-			var resizedImage = Bitmap.CreateBitmap(originalBitmap, 0, 0, originalBitmap.Width, originalBitmap.Height, matrix, true);
-
-			return resizedImage;
+			return Bitmap.CreateBitmap(originalBitmap, 0, 0, originalBitmap.Width, originalBitmap.Height, matrix, true);
 		}
 
 		/// <summary>
@@ -1026,8 +1024,7 @@ namespace LansaLio.Droid
 		{
 			PageDisplayListItem item = Items[position];
 
-			View view = convertView;
-			view = InitializeFreshView(item);
+			View view = InitializeFreshView(item);
 
 			PageRowHolder holder = (PageRowHolder)view.Tag;
 
@@ -1807,7 +1804,7 @@ namespace LansaLio.Droid
 						{
 							var row = item.Row.Actions[i];
 							View contactItemView = inflater.Inflate(Resource.Layout.row_contact_item_layout, holder.ContactHorizontalLayout, false);
-							RelativeLayout square = (RelativeLayout)contactItemView.FindViewById<RelativeLayout>(Resource.Id.square);
+							RelativeLayout square = contactItemView.FindViewById<RelativeLayout>(Resource.Id.square);
 							RelativeLayout circle = square.FindViewById<RelativeLayout>(Resource.Id.circleColor);
 
 							ImageView circlecolor = square.FindViewById<ImageView>(Resource.Id.circlecolor);

@@ -791,8 +791,7 @@ namespace LansaLio.Droid {
                 {
                     imgView.Visibility = ViewStates.Invisible;
                 }
-                var task = icon.GetBitmapAsync(this.PageName);
-                bitmap = await task;
+                bitmap = await icon.GetBitmapAsync(this.PageName);
                 // The continuation after the await is not guaranteed to be on the UI thread, so
                 // the view is updated through RunOnUiThread.
                 context.RunOnUiThread(() => {

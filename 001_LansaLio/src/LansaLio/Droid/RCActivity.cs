@@ -182,12 +182,11 @@ namespace LansaLio.Droid {
                 var iconColor = AppConfig.COLOR_NAV_TEXT;
 
                 Bitmap icBitmap = await Icon.FromName(iconName + ":rgb(" + iconColor + ")", Resources.DisplayMetrics.Density).GetBitmapAsync();
-                var tempBitmap = icBitmap;
                 // Icon loading completes off the UI thread; the action bar must be touched on it.
                 RunOnUiThread(() => {
                     if(SupportActionBar != null)
                     {
-                        SupportActionBar.SetIcon(new BitmapDrawable(tempBitmap));
+                        SupportActionBar.SetIcon(new BitmapDrawable(icBitmap));
                     }
                        
                 });
@@ -319,7 +318,7 @@ namespace LansaLio.Droid {
                 // Doubles the power-of-two sample size while both halved sides stay above target.
                 // Example: 3000x4000 gives halves 1500x2000; 1500/4=375 > 300 stops at 4, decoding
                 // about 750x1000.
-                while ((halfHeight / inSampleSize) > (double)targetHeight
+                while ((halfHeight / inSampleSize) > targetHeight
                     && (halfWidth / inSampleSize) > targetWidth) {
                     inSampleSize *= 2;
                 }

@@ -570,8 +570,7 @@ namespace LansaLio.Shared
         {
             string pc_pattern = "[ABCEGHJKLMNPRSTVXY][0-9][ABCEGHJKLMNPRSTVWXYZ] ?[0-9][ABCEGHJKLMNPRSTVWXYZ][0-9]";
             Regex pc_pat = new Regex(pc_pattern, RegexOptions.IgnoreCase);
-            bool matched = pc_pat.IsMatch(address);
-            return matched;
+            return pc_pat.IsMatch(address);
         }
 
         public bool GeocodeFallbackGoogle = true;
