@@ -25,7 +25,7 @@ namespace LansaLio.Droid
 		readonly Filter filter;
 
 		public AddressListAdapter(Activity activity, List<GeocodedResult> addresses) 
-			: base(activity, 2131427365, 2131231318, addresses)
+			: base(activity, Resource.Layout.autocomplete_item, Resource.Id.textview_autocomplete_item, addresses)
 		{
 			this.activity = activity;
 			this.addresses = addresses;

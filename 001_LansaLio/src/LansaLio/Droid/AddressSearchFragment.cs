@@ -115,7 +115,7 @@ namespace LansaLio.Droid
                 if (NavigationFactory.AppNavigation.ShowAppIcon(a, "search"))
                 {
                     // puts in the logo instead or app/page title.
-                    a?.SupportActionBar?.SetIcon(2131558400);
+                    a?.SupportActionBar?.SetIcon(Resource.Mipmap.icon);
                 }
                 else if (icon != null)
                 {

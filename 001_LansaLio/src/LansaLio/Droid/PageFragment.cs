@@ -637,12 +637,12 @@ namespace LansaLio.Droid
                 var activity = this.Activity as RCActivity;
                 switch (requestCode)
                 {
-                    case 100:
+                    case RCActivity.CAPTURE_IMAGE_CODE:
 
                         activity.GetImageFile(null,null);
                     
                         break;
-                    case 101:
+                    case RCActivity.SELECT_IMAGE_CODE:
                         
                         if (data.ClipData != null)
                         {

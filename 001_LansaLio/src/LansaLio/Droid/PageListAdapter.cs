@@ -821,7 +821,7 @@ namespace LansaLio.Droid
 			if (Config.Instance.Service != null)
 			{
 				CognitoConfig cognitoConfig = Config.Instance.Service.cognito_config;
-				string urlLogout = AuthenticationCognito.Logout("lansalioBrilelio", "ca.brilelio.solidwaste", cognitoConfig);
+				string urlLogout = AuthenticationCognito.Logout(AppConfig.SCHEME, AppConfig.PACKAGE_NAME, cognitoConfig);
 				Activity.OpenWebViewCognitoAuthentication(urlLogout, "");
 			}
 		}
@@ -2626,7 +2626,7 @@ namespace LansaLio.Droid
 			//Map
 			if (Config.Instance.Service.opts.map_service != null && Config.Instance.Service.opts.map_service.Equals("mapbox"))
 			{
-				Com.Mapbox.Mapboxsdk.Mapbox.GetInstance(Activity, "YOUR_MAPBOX_ACCESS_TOKEN");
+				Com.Mapbox.Mapboxsdk.Mapbox.GetInstance(Activity, AppConfig.MAPBOX_KEY);
 
 				MapFragmentMapbox = new SupportMapFragment();
 
@@ -2777,7 +2777,7 @@ namespace LansaLio.Droid
 						//Map
 						if (Config.Instance.Service.opts.map_service != null && Config.Instance.Service.opts.map_service.Equals("mapbox"))
 						{
-							Com.Mapbox.Mapboxsdk.Mapbox.GetInstance(Activity, "YOUR_MAPBOX_ACCESS_TOKEN");
+							Com.Mapbox.Mapboxsdk.Mapbox.GetInstance(Activity, AppConfig.MAPBOX_KEY);
 
 							MapFragmentMapbox = new SupportMapFragment();
 

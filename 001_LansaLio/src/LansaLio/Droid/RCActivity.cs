@@ -223,7 +223,7 @@ namespace LansaLio.Droid {
                 return;
             }
 
-            MediaStorageDir = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures), "ca.brilelio.solidwaste");
+            MediaStorageDir = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures), AppConfig.PACKAGE_NAME);
             if (!MediaStorageDir.Exists() && !MediaStorageDir.Mkdirs()) {
                 Config.Instance.ShowErrorWithStatus(this, "Not able to access media storage!");
                 return;

@@ -202,7 +202,7 @@ namespace LansaLio.Droid
                     // The tab is saved before the token call so the schedule reopens on the same
                     // tab.
                     Config.Instance.SetString("tab_selected_name", TabPageName);
-                    await LansaLio.Shared.AuthenticationCognito.GetTokenURL("lansalioBrilelio", "ca.brilelio.solidwaste", config, code_value); 
+                    await LansaLio.Shared.AuthenticationCognito.GetTokenURL(AppConfig.SCHEME, AppConfig.PACKAGE_NAME, config, code_value); 
                     (Activity as RCActivity).Finish();
 
                     await NavigationFactory.AppNavigation.ReturnToSchedule(TabPageName, NextPage);

@@ -38,7 +38,7 @@ namespace LansaLio.Shared
 		public static async Task<AuthToken> Load(Config config, string AccessToken)
 		{
 			// AccessToken is inserted into the query string as given, without URL encoding.
-			var URL = string.Format("{0}/sign_in/getAuthToken?access_token={1}&service_id={2}&name={3}", AppConfig.ADMIN_BASE_URL, AccessToken, "210", "Brilelio");
+			var URL = string.Format("{0}/sign_in/getAuthToken?access_token={1}&service_id={2}&name={3}", AppConfig.ADMIN_BASE_URL, AccessToken, AppConfig.SERVICE_ID, AppConfig.AREA_NAME);
 			AuthToken AuthTokenObj = null;
 			try
 			{

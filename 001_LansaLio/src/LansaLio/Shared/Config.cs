@@ -151,7 +151,7 @@ namespace LansaLio.Shared
             {
                 { "error", error_desc },
                 { "reminder_id", NotifyReminderId },
-                { "package", "ca.brilelio.solidwaste" },
+                { "package", AppConfig.PACKAGE_NAME },
                 { "client_id", unique_id},
                 { "place_id", PlaceId}
             };
@@ -197,7 +197,7 @@ namespace LansaLio.Shared
             {
                 var dict = new Dictionary<String, String>();
                 dict.Add("Application", AppIdentifier);
-                dict.Add("Application Version", "2023.10.19");
+                dict.Add("Application Version", AppConfig.VERSION);
                 dict.Add("Operating System", OperatingSystemIdentifier);
                 dict.Add("Device", DeviceIdentifier);
                 dict.Add("Reminder", NotifyReminderId);
@@ -335,14 +335,14 @@ namespace LansaLio.Shared
         }
 
         /// <summary>
-        /// Falls back to service "210" when nothing is stored. GetClientAsync and RemoveClient
-        /// always use "210" regardless of this value.
+        /// Falls back to AppConfig.SERVICE_ID when nothing is stored. GetClientAsync and
+        /// RemoveClient always use AppConfig.SERVICE_ID regardless of this value.
         /// </summary>
         public string ServiceId
         {
             get
             {
-                return StringForKey(PREF_SERVICE_ID) ?? "210";
+                return StringForKey(PREF_SERVICE_ID) ?? AppConfig.SERVICE_ID;
             }
             set
             {
@@ -357,7 +357,7 @@ namespace LansaLio.Shared
         {
             get
             {
-                return StringForKey(PREF_AREA_NAME) ?? "Brilelio";
+                return StringForKey(PREF_AREA_NAME) ?? AppConfig.AREA_NAME;
             }
             set
             {
@@ -549,14 +549,14 @@ namespace LansaLio.Shared
 
         public async Task<Client> GetClientAsync(CancellationToken token)
         {
-            this.Client = await Shared.Client.Load("210", this, this.unique_id, this.Http);
+            this.Client = await Shared.Client.Load(AppConfig.SERVICE_ID, this, this.unique_id, this.Http);
 
             return this.Client;
         }
 
         public void RemoveClient()
         {
-            this.Client.DeletePageSet(this.Http, "210", this.unique_id);
+            this.Client.DeletePageSet(this.Http, AppConfig.SERVICE_ID, this.unique_id);
 
             this.Client = null;
         }

@@ -46,7 +46,7 @@ namespace LansaLio.Shared
                 var client = this.CreateClient();
                 client.DefaultRequestHeaders.TryAddWithoutValidation("User-Agent", this.mConfig.UserAgent);
                 client.DefaultRequestHeaders.TryAddWithoutValidation("X-LansaLio-Locale", this.mConfig.RClocale);
-                client.DefaultRequestHeaders.TryAddWithoutValidation("X-App-Version", "2023.10.19");
+                client.DefaultRequestHeaders.TryAddWithoutValidation("X-App-Version", AppConfig.VERSION);
                 client.DefaultRequestHeaders.TryAddWithoutValidation("X-API-Version", Page.API_VERSION);
 
                 if (String.IsNullOrEmpty(this.mConfig.unique_id))

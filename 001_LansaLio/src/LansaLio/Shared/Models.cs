@@ -342,7 +342,7 @@ namespace LansaLio.Shared
         /// </summary>
         public static async Task PerformTrackSelectedAddress(Config config, Dictionary<string, string> data)
         {
-            var city = "Brilelio";
+            var city = AppConfig.AREA_NAME;
             var url = $"{AppConfig.LANSALIO_BASE}/api/metrics/{city}/services/{config.Service.id}/logins";
 
                 await config.Http.Post(url, data);

@@ -117,7 +117,7 @@ namespace LansaLio.Shared
                 body = _body;
                 level = log_level;
                 environment = "production";
-                code_version = "2e7a1b78f616b67ac41dd9f8e3c43cb45efc3aac";
+                code_version = AppConfig.CODE_VERSION;
                 // Lower-cased so, for example, "Android" is sent as "android".
                 platform = Config.PlatformInstance.Platform.ToLower();
                 language = "C#";
