@@ -1,10 +1,10 @@
-// Stand-in for Com.Drasavan.Android.Multitouch.Gesturedetectors.BaseGestureDetector of the gesture-detector binding: the base of its detectors.
+// Stand-in for Com.Almeros.Android.Multitouch.Gesturedetectors.BaseGestureDetector of the gesture-detector binding: the base of its detectors.
 using System;
 using Android.Runtime;
 
-namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
+namespace Com.Almeros.Android.Multitouch.Gesturedetectors
 {
-	[Register("com/drasavan/android/multitouch/gesturedetectors/BaseGestureDetector", DoNotGenerateAcw = true)]
+	[Register("com/almeros/android/multitouch/gesturedetectors/BaseGestureDetector", DoNotGenerateAcw = true)]
 	public abstract class BaseGestureDetector : Java.Lang.Object
 	{
 		protected BaseGestureDetector(IntPtr javaReference, JniHandleOwnership transfer)

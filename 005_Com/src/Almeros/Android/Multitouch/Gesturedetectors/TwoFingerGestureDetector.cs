@@ -1,18 +1,18 @@
 using System;
 using Android.Runtime;
 
-namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
+namespace Com.Almeros.Android.Multitouch.Gesturedetectors
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']"
-	[global::Android.Runtime.Register("com/drasavan/android/multitouch/gesturedetectors/TwoFingerGestureDetector", DoNotGenerateAcw = true)]
-	public abstract class TwoFingerGestureDetector : global::Com.Drasavan.Android.Multitouch.Gesturedetectors.BaseGestureDetector
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']"
+	[global::Android.Runtime.Register("com/almeros/android/multitouch/gesturedetectors/TwoFingerGestureDetector", DoNotGenerateAcw = true)]
+	public abstract class TwoFingerGestureDetector : global::Com.Almeros.Android.Multitouch.Gesturedetectors.BaseGestureDetector
 	{
 		/// <summary>
 		/// Cached JNI method ID for the Java constructor taking a Context. It is looked up only on
 		/// the path that builds this exact type, not a managed subclass.
 		/// </summary>
 		static IntPtr id_ctor_Landroid_content_Context_;
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/field[@name='currFingerDiffX']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/field[@name='currFingerDiffX']"
 		[Register ("currFingerDiffX")]
 		protected float CurrFingerDiffX {
 			get {
@@ -38,7 +38,7 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 		}
 		static IntPtr currFingerDiffX_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/field[@name='currFingerDiffY']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/field[@name='currFingerDiffY']"
 		[Register ("currFingerDiffY")]
 		protected float CurrFingerDiffY {
 			get {
@@ -59,7 +59,7 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 		}
 		static IntPtr currFingerDiffY_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/field[@name='prevFingerDiffX']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/field[@name='prevFingerDiffX']"
 		[Register ("prevFingerDiffX")]
 		protected float PrevFingerDiffX {
 			get {
@@ -80,7 +80,7 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 		}
 		static IntPtr prevFingerDiffX_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/field[@name='prevFingerDiffY']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/field[@name='prevFingerDiffY']"
 		[Register ("prevFingerDiffY")]
 		protected float PrevFingerDiffY {
 			get {
@@ -108,7 +108,7 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/drasavan/android/multitouch/gesturedetectors/TwoFingerGestureDetector", ref java_class_handle);
+				return JNIEnv.FindClass ("com/almeros/android/multitouch/gesturedetectors/TwoFingerGestureDetector", ref java_class_handle);
 			}
 		}
 		
@@ -132,7 +132,7 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/constructor[@name='TwoFingerGestureDetector' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/constructor[@name='TwoFingerGestureDetector' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public unsafe TwoFingerGestureDetector (global::Android.Content.Context p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -186,13 +186,13 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 		/// </summary>
 		static float n_GetCurrentSpan (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Drasavan.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector __this = global::Java.Lang.Object.GetObject<global::Com.Drasavan.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Almeros.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector __this = global::Java.Lang.Object.GetObject<global::Com.Almeros.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.CurrentSpan;
 		}
 #pragma warning restore 0169
 		static IntPtr id_getCurrentSpan;
 		public virtual float CurrentSpan {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getCurrentSpan' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getCurrentSpan' and count(parameter)=0]"
 			[Register ("getCurrentSpan", "()F", "GetGetCurrentSpanHandler")]
 			get {
 				if (id_getCurrentSpan == IntPtr.Zero)
@@ -218,13 +218,13 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 
 		static float n_GetFocusX (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Drasavan.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector __this = global::Java.Lang.Object.GetObject<global::Com.Drasavan.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Almeros.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector __this = global::Java.Lang.Object.GetObject<global::Com.Almeros.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.FocusX;
 		}
 #pragma warning restore 0169
 		static IntPtr id_getFocusX;
 		public virtual float FocusX {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getFocusX' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getFocusX' and count(parameter)=0]"
 			[Register ("getFocusX", "()F", "GetGetFocusXHandler")]
 			get {
 				if (id_getFocusX == IntPtr.Zero)
@@ -247,13 +247,13 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 
 		static float n_GetFocusY (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Drasavan.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector __this = global::Java.Lang.Object.GetObject<global::Com.Drasavan.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Almeros.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector __this = global::Java.Lang.Object.GetObject<global::Com.Almeros.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.FocusY;
 		}
 #pragma warning restore 0169
 		static IntPtr id_getFocusY;
 		public virtual float FocusY {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getFocusY' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getFocusY' and count(parameter)=0]"
 			[Register ("getFocusY", "()F", "GetGetFocusYHandler")]
 			get {
 				if (id_getFocusY == IntPtr.Zero)
@@ -276,13 +276,13 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 
 		static float n_GetPreviousSpan (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Drasavan.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector __this = global::Java.Lang.Object.GetObject<global::Com.Drasavan.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Almeros.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector __this = global::Java.Lang.Object.GetObject<global::Com.Almeros.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.PreviousSpan;
 		}
 #pragma warning restore 0169
 		static IntPtr id_getPreviousSpan;
 		public virtual float PreviousSpan {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getPreviousSpan' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getPreviousSpan' and count(parameter)=0]"
 			[Register ("getPreviousSpan", "()F", "GetGetPreviousSpanHandler")]
 			get {
 				if (id_getPreviousSpan == IntPtr.Zero)
@@ -298,7 +298,7 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 		/// DetermineFocalPoint is static, so it has no virtual dispatch and no Threshold check.
 		/// </summary>
 		static IntPtr id_determineFocalPoint_Landroid_view_MotionEvent_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='determineFocalPoint' and count(parameter)=1 and parameter[1][@type='android.view.MotionEvent']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='determineFocalPoint' and count(parameter)=1 and parameter[1][@type='android.view.MotionEvent']]"
 		[Register ("determineFocalPoint", "(Landroid/view/MotionEvent;)Landroid/graphics/PointF;", "")]
 		public unsafe static global::Android.Graphics.PointF DetermineFocalPoint (global::Android.Views.MotionEvent p0)
 		{
@@ -316,7 +316,7 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 		}
 
 		static IntPtr id_getRawX_Landroid_view_MotionEvent_I;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getRawX' and count(parameter)=2 and parameter[1][@type='android.view.MotionEvent'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getRawX' and count(parameter)=2 and parameter[1][@type='android.view.MotionEvent'] and parameter[2][@type='int']]"
 		[Register ("getRawX", "(Landroid/view/MotionEvent;I)F", "")]
 		protected unsafe static float GetRawX (global::Android.Views.MotionEvent p0, int p1)
 		{
@@ -335,7 +335,7 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 		}
 
 		static IntPtr id_getRawY_Landroid_view_MotionEvent_I;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getRawY' and count(parameter)=2 and parameter[1][@type='android.view.MotionEvent'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='getRawY' and count(parameter)=2 and parameter[1][@type='android.view.MotionEvent'] and parameter[2][@type='int']]"
 		[Register ("getRawY", "(Landroid/view/MotionEvent;I)F", "")]
 		protected unsafe static float GetRawY (global::Android.Views.MotionEvent p0, int p1)
 		{
@@ -367,14 +367,14 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors
 		/// </summary>
 		static bool n_IsSloppyGesture_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Drasavan.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector __this = global::Java.Lang.Object.GetObject<global::Com.Drasavan.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Almeros.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector __this = global::Java.Lang.Object.GetObject<global::Com.Almeros.Android.Multitouch.Gesturedetectors.TwoFingerGestureDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.IsSloppyGesture (p0);
 			return __ret;
 		}
 #pragma warning restore 0169
 		static IntPtr id_isSloppyGesture_Landroid_view_MotionEvent_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='isSloppyGesture' and count(parameter)=1 and parameter[1][@type='android.view.MotionEvent']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='isSloppyGesture' and count(parameter)=1 and parameter[1][@type='android.view.MotionEvent']]"
 		[Register ("isSloppyGesture", "(Landroid/view/MotionEvent;)Z", "GetIsSloppyGesture_Landroid_view_MotionEvent_Handler")]
 		protected unsafe virtual bool IsSloppyGesture (global::Android.Views.MotionEvent p0)
 		{

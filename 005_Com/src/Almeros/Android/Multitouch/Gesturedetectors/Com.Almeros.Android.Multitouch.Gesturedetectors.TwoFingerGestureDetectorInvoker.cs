@@ -1,10 +1,10 @@
 using System;
 using Android.Runtime;
 
-namespace Com.Drasavan.Android.Multitouch.Gesturedetectors {
+namespace Com.Almeros.Android.Multitouch.Gesturedetectors {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']"
-	[global::Android.Runtime.Register ("com/drasavan/android/multitouch/gesturedetectors/TwoFingerGestureDetector", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']"
+	[global::Android.Runtime.Register ("com/almeros/android/multitouch/gesturedetectors/TwoFingerGestureDetector", DoNotGenerateAcw=true)]
 	internal class TwoFingerGestureDetectorInvoker : TwoFingerGestureDetector {
 
 		/// <summary>
@@ -22,7 +22,7 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors {
 		}
 
 		static IntPtr id_handleInProgressEvent_ILandroid_view_MotionEvent_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='handleInProgressEvent' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='android.view.MotionEvent']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='handleInProgressEvent' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='android.view.MotionEvent']]"
 		[Register ("handleInProgressEvent", "(ILandroid/view/MotionEvent;)V", "GetHandleInProgressEvent_ILandroid_view_MotionEvent_Handler")]
 		protected unsafe override void HandleInProgressEvent (int p0, global::Android.Views.MotionEvent p1)
 		{
@@ -40,7 +40,7 @@ namespace Com.Drasavan.Android.Multitouch.Gesturedetectors {
 		}
 
 		static IntPtr id_handleStartProgressEvent_ILandroid_view_MotionEvent_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.drasavan.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='handleStartProgressEvent' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='android.view.MotionEvent']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.almeros.android.multitouch.gesturedetectors']/class[@name='TwoFingerGestureDetector']/method[@name='handleStartProgressEvent' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='android.view.MotionEvent']]"
 		[Register ("handleStartProgressEvent", "(ILandroid/view/MotionEvent;)V", "GetHandleStartProgressEvent_ILandroid_view_MotionEvent_Handler")]
 		protected unsafe override void HandleStartProgressEvent (int p0, global::Android.Views.MotionEvent p1)
 		{
