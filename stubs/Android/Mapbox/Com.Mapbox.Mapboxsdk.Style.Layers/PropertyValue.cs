@@ -1,4 +1,4 @@
-// Stand-in for Com.Mapbox.Mapboxsdk.Style.Layers.PropertyValue of the Mapbox map SDK: the base of 005's paint and layout values; a style property's name and value (PropertyFactory makes them).
+// Stand-in for Com.Mapbox.Mapboxsdk.Style.Layers.PropertyValue of the Mapbox map SDK: the base of the map binding's paint and layout values; a style property's name and value (PropertyFactory makes them).
 namespace Com.Mapbox.Mapboxsdk.Style.Layers
 {
 	public partial class PropertyValue : Java.Lang.Object

@@ -3,7 +3,7 @@ namespace Com.Mapbox.Mapboxsdk.Style.Sources
 {
     public partial class GeoJsonSource : Java.Lang.Object
     {
-        // The data is typed Java.Lang.Object: the GeoJSON classes are in the binding 004, which builds on this library.
+        // The data is typed Java.Lang.Object: the GeoJSON classes are in the binding Com.Mapbox.Geojson, which builds on this library.
         public GeoJsonSource(string id, Java.Lang.Object geoJson)
         {
             Id = id;

@@ -38,7 +38,7 @@ namespace Android.App
         static string Find(string dir)
         {
             for (; dir != null; dir = Path.GetDirectoryName(dir)) {
-                var droid = Path.Combine(dir, "001_LansaLio", "src", "LansaLio", "Droid");
+                var droid = Path.Combine(dir, "LansaLio", "src", "LansaLio", "Droid");
                 if (Directory.Exists(droid)) {
                     return droid;
                 }

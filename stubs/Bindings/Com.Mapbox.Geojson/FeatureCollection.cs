@@ -1,4 +1,4 @@
-// Stand-in for Com.Mapbox.Geojson.FeatureCollection of the GeoJSON binding; FeatureCollectionInvoker (004) implements its Java getters.
+// Stand-in for Com.Mapbox.Geojson.FeatureCollection of the GeoJSON binding; FeatureCollectionInvoker (in Com.Mapbox.Geojson) implements its Java getters.
 // There is no JVM: the factory gives an invoker with no Java peer so that the app can go on building its map source; it keeps the features it was given.
 using System;
 using System.Collections.Generic;

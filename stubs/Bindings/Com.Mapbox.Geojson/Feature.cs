@@ -1,4 +1,4 @@
-// Stand-in for Com.Mapbox.Geojson.Feature of the GeoJSON binding; FeatureInvoker (004) implements its Java getters.
+// Stand-in for Com.Mapbox.Geojson.Feature of the GeoJSON binding; FeatureInvoker (in Com.Mapbox.Geojson) implements its Java getters.
 // There is no JVM: the factory gives an invoker with no Java peer so that the app can go on building its features; it keeps their string properties for the map stand-in.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the generated half of Com.Mapbox.Geojson.MultiLineString of the GeoJSON binding; 004's MultiLineString.cs holds the other half.
+// Stand-in for the generated half of Com.Mapbox.Geojson.MultiLineString of the GeoJSON binding; Com.Mapbox.Geojson/src/MultiLineString.cs holds the other half.
 // There is no JVM: the Java calls give the default.
 using System;
 using System.Collections.Generic;
