@@ -1,4 +1,4 @@
-// Stand-in for Com.Mapbox.Android.Telemetry.NavigationMetadata of the telemetry binding (Com.Mapbox.Android.Telemetry takes it as an argument).
+// Stand-in for Com.Mapbox.Android.Telemetry.NavigationMetadata of the telemetry binding (the binding's own classes take it as an argument).
 using Android.Runtime;
 
 namespace Com.Mapbox.Android.Telemetry
