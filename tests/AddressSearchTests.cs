@@ -4,6 +4,7 @@ using Android.App;
 using Android.Content;
 using LansaLio.Droid;
 using LansaLio.Shared;
+using Plugin.Connectivity;
 using Config = LansaLio.Droid.Config;
 using Xunit;
 using static LansaLio.Tests.Ui;
@@ -176,6 +177,21 @@ namespace LansaLio.Tests
             screen = Open("lansalioEldeRel://elderel.lansalio.net/place/evl-2001");
             Assert.Equal("brl-1002", PlaceId);
             Assert.Contains("  EditText: (hint: " + AddressBar + ")", screen);
+
+            // Without network the link offers a retry, which opens the place once the network is back.
+            Launch();
+            CrossConnectivity.Current.IsConnected = false;
+            try
+            {
+                screen = Open("lansalioEldeRel://elderel.lansalio.net/place/brl-1002");
+            }
+            finally
+            {
+                CrossConnectivity.Current.IsConnected = true;
+            }
+            Assert.Contains("  dialog: " + t.loc("error__networkTitle") + " | " + t.loc("error__network"), screen);
+            Assert.Contains("Garbage, Green Bin", Tap(t.loc("app__retry")));
+            Assert.Equal("brl-1002", PlaceId);
         }
 
         [Fact]

@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using Android.App;
@@ -74,6 +79,56 @@ namespace LansaLio.Tests
             screen = Print();
             Assert.Contains("  Tab: Schedule [selected]", screen);
             Assert.DoesNotContain("dialog:", screen);
+        }
+
+        // The server takes the app's connections and answers none until the server comes back.
+        static async Task WithTheServerSilent(Action whileSilent)
+        {
+            var port = new Uri(TestApp.Server.BaseUrl).Port;
+            await TestApp.Server.App.StopAsync();
+            var silent = new TcpListener(IPAddress.Loopback, port);
+            silent.Start();
+            var held = new List<TcpClient>();
+            _ = Task.Run(async () => { try { while (true) { var c = await silent.AcceptTcpClientAsync(); lock (held) held.Add(c); } } catch (Exception) { } });
+            try
+            {
+                SyncContext.Main.Send(() => {
+                    Config.Instance.PlaceId = null;
+                    Config.Instance.Service = null;
+                });
+                ActivityThread.Launch(typeof(MainNavActivity).Assembly);
+                while (held.Count == 0)
+                    Thread.Sleep(10);
+                whileSilent();
+            }
+            finally
+            {
+                silent.Stop();
+                TestApp.Server = Backend.Start(port);
+                lock (held) held.ForEach(c => c.Close());
+            }
+        }
+
+        // What Android does when the user leaves for another app and comes back.
+        static void Lifecycle(string step, params object[] args) => SyncContext.Main.Send(() =>
+            typeof(Activity).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ActivityThread.Top, args));
+
+        [Fact]
+        public async Task AFirstLoadCutByLeavingTheAppStartsAgainOnReturnAndOneOverThirtySecondsShowsTheNetworkError()
+        {
+            await WithTheServerSilent(() => Lifecycle("PerformStop", false));
+            Print();
+            Lifecycle("PerformRestart");
+            var screen = Print();
+            Assert.Contains("  Tab: Schedule [selected]", screen);
+            Assert.DoesNotContain("dialog:", screen);
+
+            await WithTheServerSilent(() => Thread.Sleep(31000));
+            screen = Print();
+            Assert.Contains("  dialog: " + t.loc("error__networkTitle") + " | " + t.loc("error__network"), screen);
+            Assert.DoesNotContain("hud", screen);
+            SyncContext.Main.Send(() => Assert.True(Screen.Tap(t.loc("app__retry"))));
+            Assert.Contains("  Tab: Schedule [selected]", Print());
         }
     }
 }

@@ -31,6 +31,9 @@ namespace LansaLio.Droid
     public class MainNavActivity : RCActivity
     {
         private CancellationTokenSource CTS;
+        // The first load that OnPause cancelled; OnResume starts it again.
+        private Action ResumeLoad;
+        private bool Paused;
 
         private const string SHOWN_NOTIFY_WELCOME = "shown_notify_welcome";
 
@@ -88,10 +91,20 @@ namespace LansaLio.Droid
             
             Config.Instance.HideHUD(this, force: true);
             
+            this.Paused = true;
             if (this.CTS != null)
             {
                 this.CTS.Cancel();
             }
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            this.Paused = false;
+            var load = this.ResumeLoad;
+            this.ResumeLoad = null;
+            load?.Invoke();
         }
         
         protected async virtual Task ShowAsync(Bundle savedInstanceState) {
@@ -131,8 +144,7 @@ namespace LansaLio.Droid
                         Config.Instance.ServiceId = AppConfig.SERVICE_ID;
                     }
                 
-                    // The token cancels itself after 30 seconds, and OnPause cancels it too, which
-                    // ends the load silently.
+                    // The token cancels itself after 30 seconds, and OnPause cancels it too.
                     CTS = new CancellationTokenSource(30000);
                     try {
 						await Config.Instance.GetPlaceAsync(CTS.Token);
@@ -143,8 +155,12 @@ namespace LansaLio.Droid
 						CTS.Token.ThrowIfCancellationRequested();
 					}
 					catch (OperationCanceledException) {
-						// HUD was closed, do nothing
-						return;
+						// OnPause closed the HUD: the load starts again on resume. Else the 30
+						// seconds ran out, and the network error below offers a retry.
+						if (this.Paused) {
+							this.ResumeLoad = new Action(async () => await this.ShowAsync(savedInstanceState));
+							return;
+						}
 					}
 
                     Config.Instance.HideHUD(this, force: true);
@@ -192,6 +208,11 @@ namespace LansaLio.Droid
         {
             var place = await Place.Load(place_id, Config.Instance);
             var service = await Config.Instance.GetServiceAsync();
+            if (service == null)
+            {
+                Alert.ShowNetworkError(this, "app__retry", new Action(async () => await this.StartWithPlace(place_id)));
+                return;
+            }
             if (place.Exists && place.IsInArea(service.area))
             {
                 Config.Instance.Place = place;
