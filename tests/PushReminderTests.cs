@@ -111,6 +111,31 @@ namespace LansaLio.Tests
         }
 
         [Fact]
+        public async Task WithoutAPlaceTheServicesReminderZoneTakesTheReminderAndATokenRefreshUpdatesIt()
+        {
+            var opts = TestApp.Server.Store.Service("Brilelio", "210")["opts"].AsObject();
+            opts["mobile_reminder_zone_name"] = "Brilelio";
+            try {
+                Launch();
+                SyncContext.Main.Send(() => {
+                    App.Place = null;
+                    App.PlaceId = null;
+                    App.NotifyReminderId = null;
+                    Config.REMINDER_UPDATED_FLAG = true;
+                });
+                await App.RegisterNotify(FirebaseInstanceId.Instance.GetToken(null, null));
+                var reminder = Reminders[App.NotifyReminderId];
+                Assert.Equal(("Brilelio", null), (reminder["zone_name"]?.ToString(), reminder["place_id"]?.ToString()));
+
+                FirebaseInstanceId.Refresh();
+                Print();
+                Assert.Equal(Token, reminder["target"].ToString());
+            } finally {
+                opts.Remove("mobile_reminder_zone_name");
+            }
+        }
+
+        [Fact]
         public void WithoutATokenNoReminderIsMadeAndTheWelcomeStillShows()
         {
             var count = Reminders.Count;

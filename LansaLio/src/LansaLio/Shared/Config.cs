@@ -677,9 +677,8 @@ namespace LansaLio.Shared
             }
 
             // A reminder is recreated rather than updated when none is found or when its area
-            // differs from the current place's area. This comparison dereferences place.service,
-            // so it assumes the place exists whenever a reminder exists.
-            if (reminder == null || reminder.Service.area.id != place.service.area.id)
+            // differs from the current place's area, or the service's when there is no place.
+            if (reminder == null || reminder.Service.area.id != (place?.service ?? service).area.id)
             {
                 //Create
                 try
