@@ -23,6 +23,18 @@ namespace LansaLio.Tests
         }
 
         [Fact]
+        public async Task AFormTakesAnAmountWithCentsAndSkipsThePatternOfAnOptionalFieldLeftEmpty()
+        {
+            var page = Page.FromJson(@"{""id"": ""fee"", ""opts"": {""next_page"": ""payment_done""}, ""sections"": [{""rows"": [
+                {""type"": ""input"", ""input_type"": ""currency_cad"", ""field"": ""amount"", ""required"": true, ""value"": ""12.50""},
+                {""type"": ""input"", ""input_type"": ""select"", ""field"": ""size"", ""pattern"": ""^(small|large)$""},
+                {""type"": ""button"", ""action"": ""NEXT""}]}]}");
+
+            var next = await Assert.ThrowsAsync<NextPageException>(() => page.PerformAction(Config.Instance, page.Sections[0].Rows[2]));
+            Assert.Equal(@"payment_done:{""amount"":""12.50"",""size"":0}", next.NextPage);
+        }
+
+        [Fact]
         public async Task LocPrefersTheServiceStringThenTheTableThenTheKey()
         {
             await ServiceStrings.Load(AppConfig.AREA_NAME, AppConfig.SERVICE_ID, Config.Instance);

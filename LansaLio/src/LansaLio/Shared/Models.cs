@@ -455,12 +455,12 @@ namespace LansaLio.Shared
                                 case PageRowInputType.Number:
                                 case PageRowInputType.CurrencyCad:
                                     // For numeric inputs a missing value counts as zero, and only
-                                    // values above zero satisfy the group; Convert.ToInt32 throws
-                                    // on non-numeric or fractional text.
+                                    // values above zero satisfy the group; Convert.ToDouble throws
+                                    // on non-numeric text.
                                     if (value == null) {
                                         value = "0";
                                     }
-                                    if (Convert.ToInt32(value) > 0) {
+                                    if (Convert.ToDouble(value) > 0) {
                                         require_groups[row.RequireGroup] = true;
                                     }
                                     break;
@@ -480,7 +480,7 @@ namespace LansaLio.Shared
                                 case PageRowInputType.CurrencyCad:
                                     // Numeric required fields must be above zero, so an entered 0
                                     // fails just like an empty field.
-                                    valid = value != null && Convert.ToInt32(value) > 0;
+                                    valid = value != null && Convert.ToDouble(value) > 0;
                                     break;
                                 default:
                                     valid = value != null;
@@ -507,7 +507,7 @@ namespace LansaLio.Shared
                         }
 
                         // logic for regex pattern
-                        else if (!String.IsNullOrEmpty(row.Pattern)) {
+                        else if (!String.IsNullOrEmpty(row.Pattern) && value != null) {
                             Match match = Regex.Match(value.ToString(), row.Pattern);
                             if (!match.Success) {
                                 throw new InvalidPageFieldException(String.Format("{0}\n{1}", t.loc("app__enterValidValue", row.Label ?? row.Field), row.Title), row.Field);
@@ -518,7 +518,7 @@ namespace LansaLio.Shared
                         if (value == null) {
                             value = 0;
                         }
-                        if (row.ClearZero && (String.IsNullOrEmpty(value.ToString()) || Convert.ToInt32(value) == 0)) {
+                        if (row.ClearZero && (String.IsNullOrEmpty(value.ToString()) || Convert.ToDouble(value) == 0)) {
 
                             if (Data.ContainsKey(row.Field)) {
                                 Data.Remove(row.Field);
