@@ -54,12 +54,11 @@ namespace LansaLio.Droid
         public static PageRowViewType ContactAction = new PageRowViewType(26, Resource.Layout.row_contact);
         public static PageRowViewType Wifi = new PageRowViewType(27, Resource.Layout.row_wifi);
         //Added for api 2.2
-        public static PageRowViewType RequestContent = new PageRowViewType(25, Resource.Layout.row_request);
+        public static PageRowViewType RequestContent = new PageRowViewType(28, Resource.Layout.row_request);
         /// <summary>
-        /// Reports 23 while indexes run up to 27, so rows from MapFullScreen onward lie outside
-        /// this count; change it together with the indexes above.
+        /// One more than the highest index above; change it together with the indexes.
         /// </summary>
-        public virtual int Count { get { return 23; } }
+        public virtual int Count { get { return 29; } }
         /// <summary>
         /// Picks the row type for one display item; Header goes to the Heading layout, not
         /// PageHeader, and every Row is resolved by its own row type and, for inputs, by its input
