@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
+using System.Threading.Tasks;
 using Android.App;
 using LansaLio.Droid;
 using LansaLio.Shared;
@@ -34,6 +36,9 @@ namespace LansaLio.Tests
             return Print();
         }
 
+        static IEnumerable<string> Texts(Android.Views.View view) => view is Android.Widget.TextView text ? new[] { text.Text }
+            : view is Android.Views.ViewGroup group ? Enumerable.Range(0, group.ChildCount).SelectMany(i => Texts(group.GetChildAt(i))) : Enumerable.Empty<string>();
+
         static JsonObject LastSent(string page) { lock (Store) return Store.Submissions.LastOrDefault(s => (string)s["page"] == page); }
 
         static int Sent(string page) { lock (Store) return Store.Submissions.Count(s => (string)s["page"] == page); }
@@ -44,6 +49,10 @@ namespace LansaLio.Tests
             Launch();
             var screen = Tap("More");
             Assert.Contains("  menu: " + t.loc("android__refresh") + "\n", screen);
+            // A section's footer follows its own rows, past a row of a type the app does not know and a hidden one.
+            Assert.Contains("  Button: Save language\n  TextView: The app restarts in the language you save.\n  TextView: App\n", screen);
+            // The card holds its own rows only, not the next section's title.
+            SyncContext.Main.Send(() => Assert.DoesNotContain("Language", Texts(ActivityThread.Top.FindViewById(LansaLio.Droid.Resource.Id.square))));
             Assert.Contains("  TextView: Collection moves one day later in a holiday week.\n", Tap("Holiday schedule"));
             SyncContext.Main.Send(() => Assert.NotNull(ActivityThread.Top.FindViewById(LansaLio.Droid.Resource.Id.image1)));
 
@@ -96,7 +105,7 @@ namespace LansaLio.Tests
         }
 
         [Fact]
-        public void TheScheduleShowsTheNextCollectionsOfTheUsersPlace()
+        public async Task TheScheduleShowsTheNextCollectionsOfTheUsersPlace()
         {
             var screen = Launch("brl-1002");
             var place = Store.PlaceById("brl-1002");
@@ -105,6 +114,20 @@ namespace LansaLio.Tests
             Assert.Equal(4, next.Count);
             foreach (var e in next)
                 Assert.Contains($"  TextView: {DateTime.Parse((string)e["day"]):dddd, MMMM d} / {string.Join(", ", e["flags"].AsArray().Select(f => f["title"]))}\n", screen);
+
+            // With its place gone, the header names the page set the user chose.
+            lock (Store) Store.Clients[Config.Instance.unique_id] = new JsonObject { ["page_set_title"] = "Brilelio Schools" };
+            try
+            {
+                await Config.Instance.GetClientAsync();
+                Launch("brl-9999");
+                Assert.Contains("  TextView: More\n  TextView: Brilelio Schools\n  TextView: Services\n", Tap("More"));
+            }
+            finally
+            {
+                lock (Store) Store.Clients.Remove(Config.Instance.unique_id);
+                Config.Instance.Client = null;
+            }
         }
 
         [Fact]

@@ -33,6 +33,8 @@ namespace LansaLio.Tests
         public void TypingInTheWizardSearchShowsTheServersSuggestionsAndPickingOneOpensItsPage()
         {
             OpenTab("What Goes Where");
+            // The popular searches widget takes none of the rows of the section after it.
+            Assert.Contains("  TextView: OR\n  TextView: Popular\n  TextView: Batteries\n  TextView: Glass Bottles\n", Do());
             Assert.Contains("  AutoCompleteTextView: gla\n    TextView: Glass Bottles\n", Do(() => Screen.Type("Search items", "gla")));
 
             var screen = Do(() => Screen.Tap("Glass Bottles"));

@@ -292,9 +292,9 @@ namespace LansaLio.Droid
 				{
 					// hasAddress also decides whether map result rows show the car icon.
 					hasAddress = true;
-					// When Place is null the title comes from Client, whose PageSetTitle the
+					// Without a named place the title comes from Client, whose PageSetTitle the
 					// condition above has already checked is not empty.
-					var title = (Config.Instance.Place != null) ? Config.Instance.Place.Name : Config.Instance.Client.PageSetTitle;
+					var title = (Config.Instance.Place != null && Config.Instance.Place.Exists && !string.IsNullOrWhiteSpace(Config.Instance.Place.Name)) ? Config.Instance.Place.Name : Config.Instance.Client.PageSetTitle;
 					Items.Add(new PageDisplayListItem(Activity, PageDisplayType.PageHeader)
 					{
 						Section = new PageSection { Title = title }
@@ -304,9 +304,8 @@ namespace LansaLio.Droid
 				bool isRequired = false;
 				bool requiredLabelShown = false;
 				bool onlyOnceMinimum = false;
-				// For each outer section, the inner loop below adds header, rows and hidden
-				// content for every section of the page. The layout pass reads Items by position
-				// in this same order.
+				// For each section, the inner loop below adds its header, rows, hidden content and
+				// footer. The layout pass reads Items by position in this same order.
 				foreach (var section in _page.Sections)
 				{
 					if (section.Class == "WizardActivePages")
@@ -332,6 +331,12 @@ namespace LansaLio.Droid
 
 					foreach (var section_sub in _page.Sections)
 					{
+						// Each section adds only its own items; popular searches are drawn from
+						// their rows, not from Items.
+						if (section_sub != section || section_sub.Class == "popularSearches")
+						{
+							continue;
+						}
 						// Stops building if the adapter has lost its activity while awaiting the
 						// user lookup above.
 						if (Activity == null)
@@ -397,8 +402,7 @@ namespace LansaLio.Droid
 								//Check if needs permissions
 								switch (sec_row.Type)
 								{
-									// Unknown rows are skipped completely; the layout pass does
-									// not check the type, so it must never meet such a row either.
+									// Unknown rows are skipped completely, in the layout pass too.
 									case PageRowType.Unknown:
 										continue;
 									case PageRowType.LocationInput:
@@ -647,8 +651,7 @@ namespace LansaLio.Droid
 
 						
 
-						// Card sections place every row in one inflated card. Hidden rows are not
-						// skipped here, unlike the plain branch below.
+						// Card sections place every row in one inflated card.
 						if(!string.IsNullOrEmpty(section_sub.Class) && section_sub.Class == "card")
 						{
 							LayoutInflater inflater = (LayoutInflater)activity.ApplicationContext.GetSystemService(Context.LayoutInflaterService);
@@ -661,6 +664,10 @@ namespace LansaLio.Droid
 							for (var i = 0; i < section_sub.Rows.Count; i++)
 							{
 								PageSectionRow sec_row = section_sub.Rows[i];
+								if (sec_row.Hidden || sec_row.Type == PageRowType.Unknown)
+								{
+									continue;
+								}
 
 								if (!string.IsNullOrEmpty(sec_row.Separator))
 								{
@@ -736,15 +743,15 @@ namespace LansaLio.Droid
 							for (var i = 0; i < section_sub.Rows.Count; i++)
 							{
 								PageSectionRow sec_row = section_sub.Rows[i];
-								if (!sec_row.Hidden)
+								if (!sec_row.Hidden && sec_row.Type != PageRowType.Unknown)
 								{
 									if (!string.IsNullOrEmpty(sec_row.Separator))
 									{
 										rootLinearLayout.ShowDividers = ShowDividers.None;
 									}
 
-									// Hidden rows are skipped here just as they were skipped when
-									// Items was built, which keeps positions matching.
+									// Hidden and unknown rows are skipped here just as they were
+									// skipped when Items was built, which keeps positions matching.
 									View column = GetView(currentPosition, null, null);
 
 									if (column.Parent != null)
