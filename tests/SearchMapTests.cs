@@ -40,6 +40,8 @@ namespace LansaLio.Tests
             var screen = Do(() => Screen.Tap("Glass Bottles"));
             Assert.StartsWith("== PageActivity", screen);
             Assert.Contains("Rinse bottles and jars", screen);
+            // Its map has no points of its own: the label layer is set, with no labels.
+            Assert.Contains("  Map layer layel_id: \n", screen);
         }
 
         [Fact]
@@ -81,7 +83,9 @@ namespace LansaLio.Tests
 
             Assert.Contains("    TextView: North Depot\n    Button: Details\n", Do(() => Screen.Tap("North Depot")));
             screen = Do(() => Screen.Tap("Details"));
-            Assert.Contains("  Map: camera 45.472,-75.69 zoom 17\n  Map marker: North Depot at 45.472,-75.69\n  Map layer layel_id: description=North Depot\n", screen);
+            // Its annex has no latitude: it gets no marker and no label.
+            Assert.Contains("  Map: camera on 45.472,-75.69 45.473,-75.688\n  Map marker: North Depot at 45.472,-75.69\n  Map marker: North Depot yard at 45.473,-75.688\n"
+                + "  Map layer layel_id: description=North Depot; description=North Depot yard\n", screen);
 
             Do(() => Screen.Tap("Get directions to North Depot"));
             Do(() => Screen.Tap("Yes"));

@@ -1144,7 +1144,7 @@ namespace LansaLio.Droid
 			// setup always assign it.
 			foreach (var geoPoint in CurrentGeoPoints)
 			{
-				if (Utility.isDouble(geoPoint?.Longitude) || Utility.isDouble(geoPoint?.Latitude))
+				if (Utility.isDouble(geoPoint?.Longitude) && Utility.isDouble(geoPoint?.Latitude))
 				{
 					double Longitude = double.Parse(geoPoint.Longitude, CultureInfo.InvariantCulture);
 					double Latitude = double.Parse(geoPoint.Latitude, CultureInfo.InvariantCulture);
@@ -2815,6 +2815,11 @@ namespace LansaLio.Droid
 							{
 								needsUserLocation = false;
 							}
+						}
+
+						if (CurrentGeoPoints == null)
+						{
+							CurrentGeoPoints = new List<PageGeoCoordinates>();
 						}
 
 						ZoomLevel = item.Row.ZoomLevel;
