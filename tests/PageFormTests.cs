@@ -233,7 +233,10 @@ namespace LansaLio.Tests
                 Assert.Contains("  CheckBox: Use my location [checked]\n", Tap("Use my location [unchecked]"));
 
                 Tap("Add photo");
-                Assert.Contains("  TextView: View photos\n", Tap(t.loc("app__takePhoto")));
+                // The photo rebuilds the rows: the labels keep their minimum and helper once.
+                screen = Tap(t.loc("app__takePhoto"));
+                Assert.Contains("  TextView: What we pick up / Tires, furniture and appliances\n", screen);
+                Assert.Contains("  TextView: Photos (Minimum 1)\n  TextView: View photos\n", screen);
                 Tap("Add photo");
                 Tap("Select from gallery");
                 Tap("Add photo");

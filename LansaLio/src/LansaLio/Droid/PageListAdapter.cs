@@ -390,10 +390,14 @@ namespace LansaLio.Droid
 							PageSectionRow sec_row = section_sub.Rows[i];
 							// Only the first row on the page with a minimum gets the suffix, for
 							// example "Photos" with Min 2 becomes "Photos (Minimum 2)". The label
-							// itself is changed on the row object.
+							// itself is changed on the row object, so a rebuild finds it there.
 							if (!onlyOnceMinimum && sec_row.Min > 0)
 							{
-								sec_row.Label = sec_row.Label + " (Minimum " + sec_row.Min + ")";
+								var minimum = " (Minimum " + sec_row.Min + ")";
+								if (sec_row.Label == null || !sec_row.Label.EndsWith(minimum))
+								{
+									sec_row.Label = sec_row.Label + minimum;
+								}
 								onlyOnceMinimum = true;
 							}
 
@@ -1871,8 +1875,11 @@ namespace LansaLio.Droid
 								html += item.Row.HelperHtml;
 								
 								// Puts the title in an h3 heading and writes it back into the row
-								// label, so each rebuild adds another heading around the label.
-								item.Row.Label = html;
+								// label once; a rebuild finds the heading and helper there.
+								if (!title.EndsWith(" </h3>" + item.Row.HelperHtml))
+								{
+									item.Row.Label = html;
+								}
 								holder.Text3 = item.RowLabel;
 							}
 						}
