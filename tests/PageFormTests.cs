@@ -164,7 +164,12 @@ namespace LansaLio.Tests
         {
             Launch();
             Tap("More");
-            Tap("Order bins");
+            var screen = Tap("Order bins");
+            Assert.Contains("Bring photo ID", screen);
+            // The chosen delivery shows its own section and hides the other's.
+            screen = Tap("To my door");
+            Assert.Contains("  TextView: We leave the bins at the curb.\n  TextView: What do you need?\n", screen);
+            Assert.DoesNotContain("Bring photo ID", screen);
             Type("Email*", "pat@example.com");
             Assert.Contains("  dialog: Error | Order at least one bin\n", Tap("Place order"));
             Tap(Okay);
@@ -187,7 +192,7 @@ namespace LansaLio.Tests
             Assert.Equal(before, Sent("order_bins"));
             Assert.Contains("  dialog: Your bins are on the way.\n", Tap("Place order"));
             var data = LastSent("order_bins")["data"].AsObject();
-            Assert.Equal("blue_boxes=2 email=pat@example.com phone=613 555 0101 request_type=bins", string.Join(" ", data.OrderBy(p => p.Key).Select(p => p.Key + "=" + p.Value)));
+            Assert.Equal("blue_boxes=2 delivery=door email=pat@example.com phone=613 555 0101 request_type=bins", string.Join(" ", data.OrderBy(p => p.Key).Select(p => p.Key + "=" + p.Value)));
 
             Assert.StartsWith("== MainNavActivity: Collection Schedule\n", Tap(Okay));
             Tap("More");

@@ -3020,23 +3020,20 @@ namespace LansaLio.Droid
 									if (e.IsChecked)
 									{
 										// Choosing an option shows the views whose Tag contains
-										// SectionToggleOn and, when SectionToggleOff is set, hides
-										// the other tagged views.
+										// SectionToggleOn and hides those whose Tag contains
+										// SectionToggleOff.
 										for (int i = 0; i < rootLinearLayout.ChildCount; i++)
 										{
 											View child = rootLinearLayout.GetChildAt(i);
 
 											//Toggle ON
-											if (child.Tag != null && !string.IsNullOrEmpty(child.Tag.ToString()) && !string.IsNullOrEmpty(item.Row.SectionToggleOn))
+											if (child.Tag != null && !string.IsNullOrEmpty(child.Tag.ToString()) && !string.IsNullOrEmpty(item.Row.SectionToggleOn) && child.Tag.ToString().Contains(item.Row.SectionToggleOn))
 											{
-												if (child.Tag.ToString().Contains(item.Row.SectionToggleOn))
-												{
-													child.Visibility = ViewStates.Visible;
-												}
+												child.Visibility = ViewStates.Visible;
 											}
 									
 											//Toggle OFF 
-											else if (child.Tag != null && !string.IsNullOrEmpty(child.Tag.ToString()) && !string.IsNullOrEmpty(item.Row.SectionToggleOff))
+											else if (child.Tag != null && !string.IsNullOrEmpty(child.Tag.ToString()) && !string.IsNullOrEmpty(item.Row.SectionToggleOff) && child.Tag.ToString().Contains(item.Row.SectionToggleOff))
 											{
 												child.Visibility = ViewStates.Gone;
 
