@@ -68,7 +68,7 @@ namespace LansaLio.Tests
             Assert.Equal("https://play.google.com/store/apps/details?id=ca.brilelio.transit", Application.Started.Last().Intent.Data.ToString());
 
             screen = Tap("Report a problem");
-            foreach (var line in new[] { "TextView: Issue*", "TextView: Choose one (hint: Choose one)", "EditText: YYYY-MM-DD", "TextView: 07:00",
+            foreach (var line in new[] { "TextView: Issue*", "TextView: Choose one (hint: Choose one)", "EditText: (hint: YYYY-MM-DD)", "TextView: 07:00",
                 "Button: -\n  EditText: 1\n  Button: +", "EditText: 0 (hint: Text entry)", "CheckBox: [checked]\n  TextView: Yes", "Button: Submit" })
                 Assert.Contains("  " + line + "\n", screen);
             Assert.DoesNotContain("EditText: app", screen);
@@ -155,7 +155,7 @@ namespace LansaLio.Tests
             var sent = LastSent("report_problem");
             Assert.Equal(before + 1, Sent("report_problem"));
             Assert.Contains($"  TextView: Your report {sent["id"]} has been received.\n", screen);
-            Assert.Equal("missed|Pat Doe|pat@example.com|2|1|app|False", string.Join("|", new[] { "issue", "name", "email", "carts", "contact_me", "source" }
+            Assert.Equal("missed||Pat Doe|pat@example.com|2|1|app|False", string.Join("|", new[] { "issue", "date", "name", "email", "carts", "contact_me", "source" }
                 .Select(f => (string)sent["data"][f]).Append(sent["data"].AsObject().ContainsKey("unit").ToString())));
         }
 

@@ -2258,7 +2258,8 @@ namespace LansaLio.Droid
                                 }
                             case PageRowInputType.Date:
                                 {
-                                    holder.EditText.Text = "YYYY-MM-DD";
+                                    holder.EditText.Hint = "YYYY-MM-DD";
+                                    holder.EditText.Text = item.Row.Value;
                                     // Date fields block the keyboard; the value can only be set
                                     // through the date picker.
                                     holder.EditText.InputType = Android.Text.InputTypes.Null;
